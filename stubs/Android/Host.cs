@@ -1,0 +1,151 @@
+// Stand-in for the Android system's part in running an app: the activity stack, its lifecycle, and a user's
+// taps and typing, with the screen printed as text.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using Android.Content;
+using Android.Views;
+using Android.Widget;
+
+namespace Android.App
+{
+	public static class Host
+	{
+		static readonly List<Activity> stack = new List<Activity> ();
+		public static Assembly AppAssembly { get; private set; }
+		public static Activity Current { get { return stack.LastOrDefault (); } }
+
+		/// <summary>Starts an app at its launcher activity, as a tap on its icon does.</summary>
+		public static Activity Start (Assembly app)
+		{
+			foreach (var a in stack.ToArray ()) a.Destroy ();
+			stack.Clear ();
+			lock (Toast.Shown) Toast.Shown.Clear ();
+			AppAssembly = app;
+			var main = app.GetTypes ().First (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true);
+			return Launch (main, new Intent (), -1);
+		}
+
+		static Activity Launch (Type type, Intent intent, int requestCode)
+		{
+			var activity = (Activity)Activator.CreateInstance (type, true);
+			activity.Intent = intent;
+			activity.RequestCode = requestCode;
+			activity.Title = type.GetCustomAttribute<ActivityAttribute> ()?.Label;
+			Current?.Pause ();
+			stack.Add (activity);
+			activity.Create (null);
+			if (!activity.IsFinishing && activity.OptionsMenu == null) {
+				activity.OptionsMenu = new Menu ();
+				activity.OnCreateOptionsMenu (activity.OptionsMenu);
+			}
+			return activity;
+		}
+
+		internal static void StartActivity (Context from, Intent intent, int requestCode)
+		{
+			Launch (intent.Component, intent, requestCode);
+		}
+
+		internal static void Finish (Activity activity)
+		{
+			int i = stack.IndexOf (activity);
+			if (i < 0) return;
+			bool top = i == stack.Count - 1;
+			stack.RemoveAt (i);
+			activity.Destroy ();
+			if (!top || Current == null) return;
+			if (activity.RequestCode >= 0)
+				Current.DeliverResult (activity.RequestCode, activity.ResultCode, activity.ResultData);
+			Current.Resume ();
+		}
+
+		static View Find (string id)
+		{
+			var v = Current.FindViewById (ResourceFiles.For (Current).Id ("Id", id));
+			return v ?? throw new ArgumentException ("no view " + id + " on this screen");
+		}
+
+		public static void Click (string id) { Find (id).PerformClick (); }
+		public static void Type (string id, string text) { ((TextView)Find (id)).Text = text; }
+		public static void Item (string id, int position) { ((AdapterView)Find (id)).PerformItemClick (position); }
+		public static void Back () { Current.OnBackPressed (); }
+
+		public static void Menu (string id)
+		{
+			int itemId = id == "home" ? Android.Resource.Id.Home : ResourceFiles.For (Current).Id ("Id", id);
+			Current.OnOptionsItemSelected ((IMenuItem)Current.OptionsMenu?.FindItem (itemId) ?? new MenuItem (itemId, id));
+		}
+
+		/// <summary>Runs one command line; returns false for an unknown command.</summary>
+		public static bool Command (string line)
+		{
+			var w = line.Trim ().Split (new [] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+			if (w.Length == 0) return true;
+			switch (w [0]) {
+			case "click" when w.Length > 1: Click (w [1]); return true;
+			case "type" when w.Length > 1: Type (w [1], w.Length > 2 ? w [2] : ""); return true;
+			case "item" when w.Length > 2: Item (w [1], int.Parse (w [2])); return true;
+			case "menu" when w.Length > 1: Menu (w [1]); return true;
+			case "back": Back (); return true;
+			}
+			return false;
+		}
+
+		/// <summary>The screen as a user sees it: the activity's title, its visible views, menu and toasts.</summary>
+		public static string Screen ()
+		{
+			var s = new StringBuilder ();
+			if (Current == null) return "(the app has closed)\n";
+			s.Append ("== ").Append (Current.Title ?? Current.GetType ().Name).Append (" ==\n");
+			if (Current.Content != null) Print (s, Current.Content, "");
+			if (Current.OptionsMenu?.Items.Count > 0)
+				s.Append ("menu: ").Append (string.Join (", ", Current.OptionsMenu.Items.Select (i => Name (i.ItemId) + " (" + i.Title + ")"))).Append ('\n');
+			lock (Toast.Shown) {
+				foreach (var t in Toast.Shown) s.Append ("toast: ").Append (t).Append ('\n');
+				Toast.Shown.Clear ();
+			}
+			return s.ToString ();
+		}
+
+		static string Name (int id) { return ResourceFiles.For (Current).Name ("Id", id) ?? id.ToString (); }
+
+		static void Print (StringBuilder s, View v, string indent)
+		{
+			if (v.Visibility != ViewStates.Visible) return;
+			var shown = v.Shown;
+			if (v.Id != -1 || shown != "") {
+				s.Append (indent).Append (v.Id != -1 ? Name (v.Id) : "-").Append (" (").Append (v.GetType ().Name).Append (')');
+				if (shown != "") s.Append (": ").Append (shown.Replace ("\n", "\n" + indent + "    "));
+				s.Append ('\n');
+			}
+			if (v is AdapterView av) {
+				int i = 0;
+				foreach (var row in av.Rows ()) {
+					var mark = av is ListView lv && lv.IsItemChecked (i) ? "*" : (av is Spinner sp && sp.SelectedItemPosition == i ? ">" : " ");
+					s.Append (indent).Append ("  ").Append (mark).Append ('[').Append (i++).Append ("] ").Append (row).Append ('\n');
+				}
+			} else if (v is ViewGroup g)
+				foreach (var c in g.Children) Print (s, c, indent + "  ");
+		}
+
+		/// <summary>Prints the screen, then runs each command line read, printing the screen after each.</summary>
+		public static void Run (TextReader input, TextWriter output)
+		{
+			output.Write (Screen ());
+			string line;
+			while (Current != null && (line = input.ReadLine ()) != null) {
+				try {
+					if (!Command (line))
+						output.WriteLine ("commands: click <id> | type <id> <text> | item <id> <position> | menu <id> | back");
+				} catch (Exception e) when (e is ArgumentException || e is InvalidCastException || e is FormatException) {
+					output.WriteLine ("! " + e.Message);
+				}
+				output.Write (Screen ());
+			}
+		}
+	}
+}
