@@ -65,8 +65,17 @@ namespace Android.App
 
 		static View Find (string id)
 		{
-			var v = Current.FindViewById (ResourceFiles.For (Current).Id ("Id", id));
+			int n = ResourceFiles.For (Current).Id ("Id", id);
+			var v = Seek (Current.Content, n) ?? Current.FindViewById (n);
 			return v ?? throw new ArgumentException ("no view " + id + " on this screen");
+		}
+
+		/// <summary>Finds a view among those drawn, as a tap reaches the one on top.</summary>
+		static View Seek (View v, int id)
+		{
+			if (v == null || v.Id == id) return v;
+			if (v is ViewGroup g) foreach (var c in g.Drawn) { var f = Seek (c, id); if (f != null) return f; }
+			return null;
 		}
 
 		public static void Click (string id) { Find (id).PerformClick (); }
@@ -129,7 +138,7 @@ namespace Android.App
 					s.Append (indent).Append ("  ").Append (mark).Append ('[').Append (i++).Append ("] ").Append (row).Append ('\n');
 				}
 			} else if (v is ViewGroup g)
-				foreach (var c in g.Children) Print (s, c, indent + "  ");
+				foreach (var c in g.Drawn) Print (s, c, indent + "  ");
 		}
 
 		/// <summary>Prints the screen, then runs each command line read, printing the screen after each.</summary>
