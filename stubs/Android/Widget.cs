@@ -170,7 +170,7 @@ namespace Android.Widget
 		readonly HashSet<int> checkedItems = new HashSet<int> ();
 		public ListView (Context context) : base (context) { }
 		public IListAdapter Adapter { get { return RawAdapter; } set { RawAdapter = value; } }
-		public void SetItemChecked (int position, bool value) { if (value) checkedItems.Add (position); else checkedItems.Remove (position); }
+		public void SetItemChecked (int position, bool value) { if (value) { checkedItems.Clear (); checkedItems.Add (position); } else checkedItems.Remove (position); }
 		public bool IsItemChecked (int position) { return checkedItems.Contains (position); }
 	}
 
