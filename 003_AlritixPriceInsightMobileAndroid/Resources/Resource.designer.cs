@@ -260,6 +260,22 @@ namespace Alritix.PriceInsight.Mobile.Android
 			public const int wvEULA = 2131034221;
 			// aapt resource value: 0x7f05006e
 			public const int wvTripPlanner = 2131034222;
+			// aapt resource value: 0x7f05006f
+			public const int btnAddComment = 2131034223;
+			// aapt resource value: 0x7f050070
+			public const int drawer_layout = 2131034224;
+			// aapt resource value: 0x7f050071
+			public const int left_drawer = 2131034225;
+			// aapt resource value: 0x7f050072
+			public const int lvComments = 2131034226;
+			// aapt resource value: 0x7f050073
+			public const int lvMerchants = 2131034227;
+			// aapt resource value: 0x7f050074
+			public const int lvPayments = 2131034228;
+			// aapt resource value: 0x7f050075
+			public const int map = 2131034229;
+			// aapt resource value: 0x7f050076
+			public const int txtSelectedMembership = 2131034230;
 		}
 		public partial class Layout
 		{
@@ -301,6 +317,16 @@ namespace Alritix.PriceInsight.Mobile.Android
 			public const int share_grid_item = 2130903057;
 			// aapt resource value: 0x7f030012
 			public const int support_simple_spinner_dropdown_item = 2130903058;
+			// aapt resource value: 0x7f030013
+			public const int CommentRow = 2130903059;
+			// aapt resource value: 0x7f030014
+			public const int DrawerListItem = 2130903060;
+			// aapt resource value: 0x7f030015
+			public const int FuelPayment = 2130903061;
+			// aapt resource value: 0x7f030016
+			public const int MainMerchantList = 2130903062;
+			// aapt resource value: 0x7f030017
+			public const int MerchantDetail = 2130903063;
 		}
 		public partial class Menu
 		{

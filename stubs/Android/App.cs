@@ -49,6 +49,9 @@ namespace Android.App
 		public virtual bool OnOptionsItemSelected (IMenuItem item) { return false; }
 		public virtual void OnBackPressed () { Finish (); }
 
+		public bool RequestWindowFeature (WindowFeatures featureId) { return true; }
+		public void StartActivity (Type type) { StartActivity (new Intent (this, type)); }
+		public void FinishActivity (int requestCode) { }
 		public void SetContentView (int layoutResId) { content = LayoutInflater.Inflate (layoutResId, null); }
 		public void SetContentView (View view) { content = view; }
 		public T FindViewById<T> (int id) where T : View { return content?.FindViewById<T> (id); }
@@ -59,16 +62,17 @@ namespace Android.App
 		public void SetResult (Result resultCode) { SetResult (resultCode, null); }
 		public void SetResult (Result resultCode, Intent data) { ResultCode = resultCode; ResultData = data; }
 		public virtual void Finish () { IsFinishing = true; Host.Finish (this); }
-		public void RunOnUiThread (Action action) { action (); }
+		/// <summary>From another thread the action waits for the host's UI thread, as on a device.</summary>
+		public void RunOnUiThread (Action action) { Host.Post (action); }
 		internal Result ResultCode { get; private set; } = Result.Canceled;
 		internal Intent ResultData { get; private set; }
 		internal int RequestCode { get; set; } = -1;
 
 		/// <summary>The host's part of the lifecycle, called in the order a device calls them.</summary>
-		internal void Create (Bundle state) { OnCreate (state); OnStart (); OnPostCreate (state); OnResume (); }
-		internal void Pause () { OnPause (); OnStop (); }
-		internal void Resume () { OnStart (); OnResume (); }
-		internal void Destroy () { OnPause (); OnStop (); OnDestroy (); }
+		internal void Create (Bundle state) { OnCreate (state); if (IsFinishing) return; OnStart (); OnPostCreate (state); OnResume (); }
+		internal void Pause () { OnPause (); FragmentManager.Pause (); OnStop (); }
+		internal void Resume () { OnStart (); OnResume (); FragmentManager.Resume (); }
+		internal void Destroy () { OnPause (); FragmentManager.Pause (); OnStop (); OnDestroy (); }
 		internal void DeliverResult (int requestCode, Result resultCode, Intent data) { OnActivityResult (requestCode, resultCode, data); }
 	}
 
@@ -78,6 +82,8 @@ namespace Android.App
 		public void SetHomeButtonEnabled (bool enabled) { }
 		public void SetDisplayShowTitleEnabled (bool enabled) { }
 		public void SetDisplayHomeAsUpEnabled (bool enabled) { }
+		public void SetHomeActionContentDescription (int resId) { }
+		public void Hide () { }
 	}
 
 	public partial class Fragment : Java.Lang.Object
@@ -88,13 +94,24 @@ namespace Android.App
 		public virtual View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) { return null; }
 		public virtual void OnActivityCreated (Bundle savedInstanceState) { }
 		public virtual void OnResume () { }
+		public virtual void OnPause () { }
+		public Android.Content.Res.Resources Resources { get { return Activity.Resources; } }
+	}
+
+	public static class Application
+	{
+		/// <summary>The running app's context.</summary>
+		public static Context Context { get { return Host.Current; } }
 	}
 
 	public partial class FragmentManager : Java.Lang.Object
 	{
 		readonly Activity activity;
+		internal readonly List<Fragment> Added = new List<Fragment> ();
 		internal FragmentManager (Activity activity) { this.activity = activity; }
 		public FragmentTransaction BeginTransaction () { return new FragmentTransaction (activity); }
+		internal void Pause () { foreach (var f in Added) f.OnPause (); }
+		internal void Resume () { foreach (var f in Added) f.OnResume (); }
 	}
 
 	public partial class FragmentTransaction : Java.Lang.Object
@@ -108,6 +125,9 @@ namespace Android.App
 		{
 			steps.Add (() => {
 				var container = activity.FindViewById<ViewGroup> (containerViewId);
+				if (container == null && containerViewId == Android.Resource.Id.Content)
+					activity.SetContentView (container = new Android.Widget.FrameLayout (activity) { Id = containerViewId });
+				activity.FragmentManager.Added.Add (fragment);
 				fragment.Activity = activity;
 				fragment.OnCreate (null);
 				fragment.View = fragment.OnCreateView (activity.LayoutInflater, container, null);
@@ -120,7 +140,7 @@ namespace Android.App
 
 		public FragmentTransaction Replace (int containerViewId, Fragment fragment)
 		{
-			steps.Add (() => activity.FindViewById<ViewGroup> (containerViewId).RemoveAllViews ());
+			steps.Add (() => { activity.FindViewById<ViewGroup> (containerViewId)?.RemoveAllViews (); activity.FragmentManager.Added.Clear (); });
 			return Add (containerViewId, fragment);
 		}
 
@@ -152,6 +172,9 @@ namespace Android
 		public static class Id
 		{
 			public const int Home = 16908332;
+			public const int Content = 16908290;
+			public const int List = 16908298;
+			public const int Text1 = 16908308;
 		}
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for Android.Content: contexts, intents, the clipboard and the content resolver.
+// Stand-in for Android.Content: contexts, intents, resources, the clipboard, the content resolver and package info.
 using System;
 using System.Collections.Generic;
 using Android.App;
@@ -12,6 +12,7 @@ namespace Android.Content
 		public const string ConnectivityService = "connectivity";
 		public const string WifiService = "wifi";
 		public const string LayoutInflaterService = "layout_inflater";
+		public const string LocationService = "location";
 
 		static readonly Dictionary<string, object> services = new Dictionary<string, object> ();
 
@@ -25,6 +26,7 @@ namespace Android.Content
 					case ClipboardService: s = new ClipboardManager (); break;
 					case ConnectivityService: s = new Android.Net.ConnectivityManager (); break;
 					case WifiService: s = new Android.Net.Wifi.WifiManager (); break;
+					case LocationService: s = new Android.Locations.LocationManager (); break;
 					case LayoutInflaterService: return new Android.Views.LayoutInflater (this);
 					}
 					services [name] = s;
@@ -37,6 +39,7 @@ namespace Android.Content
 		public virtual Context ApplicationContext { get { return this; } }
 		public virtual Android.Content.Res.Resources Resources { get { return new Android.Content.Res.Resources (this); } }
 		public string GetString (int resId) { return Resources.GetString (resId); }
+		public Android.Content.PM.PackageManager PackageManager { get; } = new Android.Content.PM.PackageManager ();
 		public virtual void StartActivity (Intent intent) { Host.StartActivity (this, intent, -1); }
 	}
 
@@ -83,5 +86,32 @@ namespace Android.Content.Res
 		readonly Context context;
 		public Resources (Context context) { this.context = context; }
 		public string GetString (int id) { return Android.Views.ResourceFiles.For (context).String (id); }
+		public string [] GetStringArray (int id) { return Android.Views.ResourceFiles.For (context).Array (id); }
+		public Android.Graphics.Color GetColor (int id) { var f = Android.Views.ResourceFiles.For (context); return Android.Graphics.Color.ParseColor (f.Value ("color", f.Name ("Color", id))); }
+		/// <summary>No theme here holds Android's internal views, so every such name is unknown.</summary>
+		public int GetIdentifier (string name, string defType, string defPackage) { return 0; }
+		public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics ();
+	}
+}
+
+namespace Android.Content.PM
+{
+	public class PackageManager : Java.Lang.Object { }
+
+	public class ApplicationInfo : Java.Lang.Object
+	{
+		public string Label { get; set; }
+		public string LoadLabel (PackageManager pm) { return Label; }
+		public Android.Graphics.Drawables.Drawable LoadIcon (PackageManager pm) { return new Android.Graphics.Drawables.Drawable (); }
+	}
+
+	public class ActivityInfo : Java.Lang.Object
+	{
+		public ApplicationInfo ApplicationInfo { get; set; }
+	}
+
+	public class ResolveInfo : Java.Lang.Object
+	{
+		public ActivityInfo ActivityInfo { get; set; }
 	}
 }

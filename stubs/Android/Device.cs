@@ -1,7 +1,7 @@
 // Stand-in for the device's telephony, settings, connectivity and Wi-Fi services. Their facts come from
 // environment variables (DEVICE_IMEI, DEVICE_ANDROID_ID, WIFI_CONNECTED, WIFI_SSID, WIFI_BSSID, WIFI_MAC,
 // WIFI_LINK_SPEED, WIFI_FREQUENCY, WIFI_RSSI, WIFI_NETWORK_ID, WIFI_IP, WIFI_GATEWAY, WIFI_NETMASK,
-// WIFI_DNS1, WIFI_DNS2, WIFI_DHCP_SERVER), read each time, with plain defaults.
+// WIFI_DNS1, WIFI_DNS2, WIFI_DHCP_SERVER, DEVICE_LATITUDE, DEVICE_LONGITUDE), read each time, with plain defaults.
 using System;
 using System.Net;
 
@@ -102,6 +102,26 @@ namespace Android.Text.Format
 		public static string FormatIpAddress (int ipv4Address)
 		{
 			return new IPAddress (BitConverter.GetBytes (ipv4Address)).ToString ();
+		}
+	}
+}
+
+namespace Android.Locations
+{
+	public partial class Location
+	{
+		public double Latitude { get; set; }
+		public double Longitude { get; set; }
+	}
+
+	/// <summary>The device's last known position, where the environment puts it.</summary>
+	public class LocationManager : Java.Lang.Object
+	{
+		public const string GpsProvider = "gps";
+		public Location GetLastKnownLocation (string provider)
+		{
+			var c = System.Globalization.CultureInfo.InvariantCulture;
+			return new Location { Latitude = double.Parse (Device.Get ("DEVICE_LATITUDE", "39.7990"), c), Longitude = double.Parse (Device.Get ("DEVICE_LONGITUDE", "-89.6440"), c) };
 		}
 	}
 }

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using Android.Content;
 using Android.Views;
 using Android.Widget;
@@ -15,6 +16,9 @@ namespace Android.App
 	public static class Host
 	{
 		static readonly List<Activity> stack = new List<Activity> ();
+		static readonly List<Dialog> dialogs = new List<Dialog> ();
+		static readonly Queue<Action> posted = new Queue<Action> ();
+		static Thread ui;
 		public static Assembly AppAssembly { get; private set; }
 		public static Activity Current { get { return stack.LastOrDefault (); } }
 
@@ -23,7 +27,10 @@ namespace Android.App
 		{
 			foreach (var a in stack.ToArray ()) a.Destroy ();
 			stack.Clear ();
+			dialogs.Clear ();
+			Android.Preferences.PreferenceManager.Clear ();
 			lock (Toast.Shown) Toast.Shown.Clear ();
+			ui = Thread.CurrentThread;
 			AppAssembly = app;
 			var main = app.GetTypes ().First (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true);
 			return Launch (main, new Intent (), -1);
@@ -63,9 +70,35 @@ namespace Android.App
 			Current.Resume ();
 		}
 
+		internal static void ShowDialog (Dialog dialog) { lock (posted) dialogs.Add (dialog); }
+		internal static void DismissDialog (Dialog dialog) { lock (posted) { dialogs.Remove (dialog); Monitor.PulseAll (posted); } }
+		static Dialog Dialog { get { lock (posted) return dialogs.LastOrDefault (); } }
+
+		/// <summary>Work handed to the UI thread from another thread waits until the host runs it.</summary>
+		internal static void Post (Action action)
+		{
+			if (Thread.CurrentThread == ui) { action (); return; }
+			lock (posted) { posted.Enqueue (action); Monitor.PulseAll (posted); }
+		}
+
+		/// <summary>Runs posted work until no progress dialog is open and nothing is left to run.</summary>
+		static void Settle ()
+		{
+			while (true) {
+				Action next = null;
+				lock (posted) {
+					if (posted.Count > 0) next = posted.Dequeue ();
+					else if (dialogs.Any (d => d is ProgressDialog)) Monitor.Wait (posted, 100);
+					else return;
+				}
+				next?.Invoke ();
+			}
+		}
+
 		static View Find (string id)
 		{
-			int n = ResourceFiles.For (Current).Id ("Id", id);
+			if (Dialog is AlertDialog d && id == "dialog") return d.ListView;
+			int n = AnyId (id);
 			var v = Seek (Current.Content, n) ?? Current.FindViewById (n);
 			return v ?? throw new ArgumentException ("no view " + id + " on this screen");
 		}
@@ -78,15 +111,39 @@ namespace Android.App
 			return null;
 		}
 
-		public static void Click (string id) { Find (id).PerformClick (); }
-		public static void Type (string id, string text) { ((TextView)Find (id)).Text = text; }
-		public static void Item (string id, int position) { ((AdapterView)Find (id)).PerformItemClick (position); }
-		public static void Back () { Current.OnBackPressed (); }
+		/// <summary>An id of the app's Resource class, or else one of Android's own (such as "list").</summary>
+		static int AnyId (string id)
+		{
+			var own = typeof (Android.Resource.Id).GetFields ().FirstOrDefault (f => f.Name.Equals (id, StringComparison.OrdinalIgnoreCase));
+			try { return ResourceFiles.For (Current).Id ("Id", id); } catch (ArgumentException) when (own != null) { return (int)own.GetValue (null); }
+		}
+
+		public static void Click (string id)
+		{
+			if (Dialog != null) Dialog.Press (id); else Find (id).PerformClick ();
+			Settle ();
+		}
+
+		public static void Type (string id, string text)
+		{
+			var v = Find (id);
+			if (v is SeekBar bar) bar.Slide (int.Parse (text)); else ((TextView)v).Text = text;
+		}
+
+		public static void Item (string id, int position) { ((AdapterView)Find (id)).PerformItemClick (position); Settle (); }
+
+		/// <summary>Back closes an open dialog, as on a device, or else goes to the activity.</summary>
+		public static void Back ()
+		{
+			if (Dialog != null) Dialog.Dismiss (); else Current.OnBackPressed ();
+			Settle ();
+		}
 
 		public static void Menu (string id)
 		{
 			int itemId = id == "home" ? Android.Resource.Id.Home : ResourceFiles.For (Current).Id ("Id", id);
 			Current.OnOptionsItemSelected ((IMenuItem)Current.OptionsMenu?.FindItem (itemId) ?? new MenuItem (itemId, id));
+			Settle ();
 		}
 
 		/// <summary>Runs one command line; returns false for an unknown command.</summary>
@@ -112,7 +169,8 @@ namespace Android.App
 			s.Append ("== ").Append (Current.Title ?? Current.GetType ().Name).Append (" ==\n");
 			if (Current.Content != null) Print (s, Current.Content, "");
 			if (Current.OptionsMenu?.Items.Count > 0)
-				s.Append ("menu: ").Append (string.Join (", ", Current.OptionsMenu.Items.Select (i => Name (i.ItemId) + " (" + i.Title + ")"))).Append ('\n');
+				s.Append ("menu: ").Append (string.Join (", ", Current.OptionsMenu.Items.Where (i => i.Visible).Select (i => Name (i.ItemId) + " (" + i.Title + ")"))).Append ('\n');
+			lock (posted) foreach (var d in dialogs) d.Print (s);
 			lock (Toast.Shown) {
 				foreach (var t in Toast.Shown) s.Append ("toast: ").Append (t).Append ('\n');
 				Toast.Shown.Clear ();
@@ -120,7 +178,10 @@ namespace Android.App
 			return s.ToString ();
 		}
 
-		static string Name (int id) { return ResourceFiles.For (Current).Name ("Id", id) ?? id.ToString (); }
+		static string Name (int id)
+		{
+			return ResourceFiles.For (Current).Name ("Id", id) ?? typeof (Android.Resource.Id).GetFields ().FirstOrDefault (f => (int)f.GetValue (null) == id)?.Name.ToLowerInvariant () ?? id.ToString ();
+		}
 
 		static void Print (StringBuilder s, View v, string indent)
 		{
@@ -149,7 +210,7 @@ namespace Android.App
 			while (Current != null && (line = input.ReadLine ()) != null) {
 				try {
 					if (!Command (line))
-						output.WriteLine ("commands: click <id> | type <id> <text> | item <id> <position> | menu <id> | back");
+						output.WriteLine ("commands: click <id> | type <id> <text> | item <id> <position> | menu <id> | back; on a dialog: click positive|negative|neutral, item dialog <position>");
 				} catch (Exception e) when (e is ArgumentException || e is InvalidCastException || e is FormatException) {
 					output.WriteLine ("! " + e.Message);
 				}

@@ -44,3 +44,20 @@ namespace Java.Lang
 		}
 	}
 }
+
+namespace Java.Lang
+{
+	public interface ICharSequence { }
+
+	public class String : Object, ICharSequence
+	{
+		readonly string value;
+		public String (string value) { this.value = value; }
+		public override string ToString () { return value; }
+	}
+
+	public class IllegalStateException : System.Exception
+	{
+		public IllegalStateException (string message) : base (message) { }
+	}
+}

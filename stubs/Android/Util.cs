@@ -1,4 +1,6 @@
-// Stand-in for Android.Util.Patterns and the Java.Util.Regex pattern/matcher it hands out.
+// Stand-in for Android.Util (patterns, attributes, display metrics, log) and the Java.Util.Regex pattern/matcher it hands out.
+using System;
+
 namespace Android.Util
 {
 	public static class Patterns
@@ -24,5 +26,25 @@ namespace Java.Util.Regex
 		readonly string input;
 		internal Matcher (System.Text.RegularExpressions.Regex regex, string input) { this.regex = regex; this.input = input; }
 		public bool Matches () { return regex.IsMatch (input ?? string.Empty); }
+	}
+}
+
+namespace Android.Util
+{
+	public interface IAttributeSet
+	{
+		string GetAttributeValue (string namespaceUri, string attribute);
+	}
+
+	public class DisplayMetrics : Java.Lang.Object
+	{
+		public float Density { get; set; } = 1;
+		public int WidthPixels { get; set; } = 1080;
+		public int HeightPixels { get; set; } = 1920;
+	}
+
+	public static class Log
+	{
+		public static int Error (string tag, string msg) { Console.Error.WriteLine (tag + ": " + msg); return 0; }
 	}
 }

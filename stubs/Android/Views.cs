@@ -11,6 +11,9 @@ using Android.OS;
 namespace Android.Views
 {
 	public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
+	public enum ImportantForAccessibility { Auto = 0, Yes = 1, No = 2 }
+	public enum WindowFeatures { NoTitle = 1 }
+	[Flags] public enum GravityFlags { Left = 3, Right = 5 }
 
 	public partial class View : Java.Lang.Object
 	{
@@ -23,6 +26,17 @@ namespace Android.Views
 		public object Tag { get; set; }
 		public event EventHandler Click;
 		public virtual bool PerformClick () { Click?.Invoke (this, EventArgs.Empty); return Click != null; }
+		public string ContentDescription { get; set; }
+		public ImportantForAccessibility ImportantForAccessibility { get; set; }
+		public ViewGroup.LayoutParams LayoutParameters { get; set; }
+		public int PaddingLeft { get; private set; }
+		public int PaddingTop { get; private set; }
+		public int PaddingRight { get; private set; }
+		public int PaddingBottom { get; private set; }
+		public void SetPadding (int left, int top, int right, int bottom) { PaddingLeft = left; PaddingTop = top; PaddingRight = right; PaddingBottom = bottom; }
+		public void SetMinimumWidth (int minWidth) { }
+		public void SetBackgroundColor (Android.Graphics.Color color) { }
+		public void SetBackgroundDrawable (Android.Graphics.Drawables.Drawable drawable) { }
 
 		public T FindViewById<T> (int id) where T : View { return Find (id) as T; }
 		public View FindViewById (int id) { return Find (id); }
@@ -36,8 +50,27 @@ namespace Android.Views
 		readonly List<View> children = new List<View> ();
 		public ViewGroup (Context context) : base (context) { }
 		public int ChildCount { get { return children.Count; } }
-		public View GetChildAt (int index) { return children [index]; }
-		public virtual void AddView (View child) { children.Add (child); child.Parent = this; }
+		public View GetChildAt (int index) { return index >= 0 && index < children.Count ? children [index] : null; }
+		public virtual void AddView (View child) { children.Add (child); child.Parent = this; child.LayoutParameters ??= NewLayoutParams (); }
+		internal virtual LayoutParams NewLayoutParams () { return new MarginLayoutParams (-1, -2); }
+
+		public partial class LayoutParams : Java.Lang.Object
+		{
+			public LayoutParams (int width, int height) { Width = width; Height = height; }
+			public LayoutParams (LayoutParams source) { Width = source.Width; Height = source.Height; }
+			public int Width { get; set; }
+			public int Height { get; set; }
+		}
+
+		public partial class MarginLayoutParams : LayoutParams
+		{
+			public MarginLayoutParams (int width, int height) : base (width, height) { }
+			public MarginLayoutParams (LayoutParams source) : base (source) { }
+			public int LeftMargin { get; set; }
+			public int TopMargin { get; set; }
+			public int RightMargin { get; set; }
+			public int BottomMargin { get; set; }
+		}
 		public void RemoveView (View child) { children.Remove (child); }
 		public void RemoveAllViews () { children.Clear (); }
 		internal IEnumerable<View> Children { get { return children; } }
@@ -158,7 +191,8 @@ namespace Android.Views
 			var type = typeof (View).Assembly.GetTypes ().Concat (assembly.GetTypes ())
 				.FirstOrDefault (t => t.Name == name && typeof (View).IsAssignableFrom (t)) ?? typeof (ViewGroup);
 			if (tag == "include") return Inflate (context, Id ("Layout", ((string)e.Attribute ("layout")).Split ('/') [1]));
-			var view = (View)Activator.CreateInstance (type, context);
+			var view = (View)(type.GetConstructor (new [] { typeof (Context), typeof (Android.Util.IAttributeSet) }) != null
+				? Activator.CreateInstance (type, context, new Attributes (e)) : Activator.CreateInstance (type, context));
 			var id = (string)e.Attribute (android + "id");
 			if (id != null) view.Id = Id ("Id", id.Split ('/') [1]);
 			var text = (string)e.Attribute (android + "text");
@@ -176,11 +210,46 @@ namespace Android.Views
 				foreach (var c in e.Elements ()) g.AddView (Build (context, c));
 			return view;
 		}
+
+		/// <summary>A value of a values file, such as a colour: the text of the element of that kind and name.</summary>
+		public string Value (string element, string name)
+		{
+			foreach (var n in assembly.GetManifestResourceNames ().Where (n => n.StartsWith ("values/")))
+				foreach (var e in Read (n).Root.Elements (element).Where (e => (string)e.Attribute ("name") == name))
+					return e.Value;
+			return null;
+		}
+
+		/// <summary>Builds the preferences an xml file declares; element names are preference types.</summary>
+		public Android.Preferences.Preference Preferences (Context context, int xml)
+		{
+			return Preference (context, Read ("xml/" + Name ("Xml", xml) + ".xml").Root);
+		}
+
+		Android.Preferences.Preference Preference (Context context, XElement e)
+		{
+			var name = e.Name.LocalName.Split ('.').Last ();
+			var type = typeof (View).Assembly.GetTypes ().Concat (assembly.GetTypes ())
+				.First (t => t.Name.Equals (name, StringComparison.OrdinalIgnoreCase) && typeof (Android.Preferences.Preference).IsAssignableFrom (t));
+			var p = (Android.Preferences.Preference)Activator.CreateInstance (type, context, new Attributes (e));
+			if (p is Android.Preferences.PreferenceGroup g)
+				foreach (var c in e.Elements ()) g.AddPreference (Preference (context, c));
+			return p;
+		}
+
+		/// <summary>The attributes of a layout or xml element, as the views and preferences built from it read them.</summary>
+		class Attributes : Java.Lang.Object, Android.Util.IAttributeSet
+		{
+			readonly XElement e;
+			public Attributes (XElement e) { this.e = e; }
+			public string GetAttributeValue (string namespaceUri, string attribute) { return (string)e.Attribute (XName.Get (attribute, namespaceUri ?? "")); }
+		}
 	}
 
 	public interface IMenuItem
 	{
 		int ItemId { get; }
+		IMenuItem SetVisible (bool visible);
 	}
 
 	public interface IMenu
@@ -202,6 +271,8 @@ namespace Android.Views
 		public MenuItem (int id, string title) { ItemId = id; Title = title; }
 		public int ItemId { get; }
 		public string Title { get; }
+		public bool Visible { get; private set; } = true;
+		public IMenuItem SetVisible (bool visible) { Visible = visible; return this; }
 	}
 
 	public class MenuInflater : Java.Lang.Object

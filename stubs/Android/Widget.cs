@@ -10,8 +10,20 @@ namespace Android.Widget
 	public partial class TextView : View
 	{
 		public TextView (Context context) : base (context) { }
-		public virtual string Text { get; set; } = "";
+		string text = "";
+		/// <summary>Setting the text raises TextChanged, as typing does.</summary>
+		public virtual string Text
+		{
+			get { return text; }
+			set { text = value ?? ""; TextChanged?.Invoke (this, new Android.Text.TextChangedEventArgs (text)); }
+		}
+		public event EventHandler<Android.Text.TextChangedEventArgs> TextChanged;
 		public string Hint { get; set; }
+		public Android.Text.InputTypes InputType { get; set; }
+		public Android.Text.Method.IMovementMethod MovementMethod { get; set; }
+		public void SetTextColor (Android.Graphics.Color color) { }
+		public void SetLinkTextColor (Android.Graphics.Color color) { }
+		public void SetTypeface (Android.Graphics.Typeface tf, Android.Graphics.TypefaceStyle style) { }
 		public void SetText (int resId) { Text = Context.GetString (resId); }
 		internal override string Shown { get { return Text; } }
 	}
@@ -29,7 +41,20 @@ namespace Android.Widget
 	public partial class CompoundButton : Button
 	{
 		public CompoundButton (Context context) : base (context) { }
-		public bool Checked { get; set; }
+		bool isChecked;
+		/// <summary>A change of state raises CheckedChange, whether a tap or the code made it.</summary>
+		public bool Checked
+		{
+			get { return isChecked; }
+			set { if (isChecked == value) return; isChecked = value; CheckedChange?.Invoke (this, new CheckedChangeEventArgs (value)); }
+		}
+		public event EventHandler<CheckedChangeEventArgs> CheckedChange;
+
+		public class CheckedChangeEventArgs : EventArgs
+		{
+			public CheckedChangeEventArgs (bool isChecked) { IsChecked = isChecked; }
+			public bool IsChecked { get; }
+		}
 		public override bool PerformClick () { Checked = !Checked; return base.PerformClick (); }
 		internal override string Shown { get { return (Checked ? "[x] " : "[ ] ") + Text; } }
 	}
@@ -44,20 +69,67 @@ namespace Android.Widget
 		public ImageView (Context context) : base (context) { }
 		public int ImageResource { get; private set; }
 		public void SetImageResource (int resId) { ImageResource = resId; }
+		public void SetImageDrawable (Android.Graphics.Drawables.Drawable drawable) { }
+		/// <summary>The address of the picture a URL image loader shows here.</summary>
+		public string ImageUrl { get; set; }
 		internal override string Shown
 		{
-			get { return ImageResource == 0 ? "" : "@drawable/" + ResourceFiles.For (Context).Name ("Drawable", ImageResource); }
+			get { return ImageUrl ?? (ImageResource == 0 ? "" : "@" + (ResourceFiles.For (Context).Name ("Drawable", ImageResource) is string d ? "drawable/" + d : "mipmap/" + ResourceFiles.For (Context).Name ("Mipmap", ImageResource))); }
 		}
 	}
 
 	public partial class LinearLayout : ViewGroup
 	{
 		public LinearLayout (Context context) : base (context) { }
+		public LinearLayout (Context context, Android.Util.IAttributeSet attrs) : base (context) { }
+		public void SetGravity (GravityFlags gravity) { }
 	}
+
+	public enum LayoutRules { CenterVertical = 15 }
 
 	public partial class RelativeLayout : ViewGroup
 	{
 		public RelativeLayout (Context context) : base (context) { }
+		internal override ViewGroup.LayoutParams NewLayoutParams () { return new LayoutParams (-1, -2); }
+
+		public new class LayoutParams : ViewGroup.MarginLayoutParams
+		{
+			public LayoutParams (int width, int height) : base (width, height) { }
+			public LayoutParams (ViewGroup.LayoutParams source) : base (source) { }
+			public void AddRule (LayoutRules verb) { }
+		}
+	}
+
+	public partial class ProgressBar : View
+	{
+		int progress;
+		public ProgressBar (Context context) : base (context) { }
+		public int Max { get; set; } = 100;
+		public int Progress { get { return progress; } set { SetProgress (value, false); } }
+		public void IncrementProgressBy (int diff) { Progress += diff; }
+		internal virtual void SetProgress (int value, bool fromUser) { progress = Math.Max (0, Math.Min (Max, value)); }
+	}
+
+	public partial class SeekBar : ProgressBar
+	{
+		public SeekBar (Context context) : base (context) { }
+		public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
+		/// <summary>What a user's drag does: sets the progress and reports it as the user's.</summary>
+		internal void Slide (int progress) { SetProgress (progress, true); }
+		internal override void SetProgress (int value, bool fromUser)
+		{
+			base.SetProgress (value, fromUser);
+			ProgressChanged?.Invoke (this, new ProgressChangedEventArgs (this, Progress, fromUser));
+		}
+		internal override string Shown { get { return Progress + "/" + Max; } }
+
+		public class ProgressChangedEventArgs : EventArgs
+		{
+			public ProgressChangedEventArgs (SeekBar seekBar, int progress, bool fromUser) { SeekBar = seekBar; Progress = progress; FromUser = fromUser; }
+			public SeekBar SeekBar { get; }
+			public int Progress { get; }
+			public bool FromUser { get; }
+		}
 	}
 
 	public partial class FrameLayout : ViewGroup
@@ -116,11 +188,29 @@ namespace Android.Widget
 		public new T GetItem (int position) { return (T)items [position]; }
 	}
 
+	public class HeaderViewListAdapter : Java.Lang.Object, IListAdapter
+	{
+		public IListAdapter WrappedAdapter { get; }
+		public int Count { get { return WrappedAdapter.Count; } }
+		public View GetView (int position, View convertView, ViewGroup parent) { return WrappedAdapter.GetView (position, convertView, parent); }
+	}
+
 	public partial class AdapterView : ViewGroup
 	{
+		public const int InvalidPosition = -1;
 		public AdapterView (Context context) : base (context) { }
 		internal IListAdapter RawAdapter { get; set; }
+		public int Count { get { return RawAdapter?.Count ?? 0; } }
+		public int FirstVisiblePosition { get { return 0; } }
+		public int GetPositionForView (View view) { return InvalidPosition; }
+		public bool PerformItemClick (View view, int position, long id) { PerformItemClick (position); return true; }
 		public event EventHandler<ItemClickEventArgs> ItemClick;
+		public event EventHandler<ItemLongClickEventArgs> ItemLongClick;
+		/// <summary>What a long press on a row does.</summary>
+		public void PerformItemLongClick (int position)
+		{
+			ItemLongClick?.Invoke (this, new ItemLongClickEventArgs (this, RawAdapter?.GetView (position, null, this), position, position));
+		}
 		public event EventHandler<ItemSelectedEventArgs> ItemSelected;
 		public int SelectedItemPosition { get; private set; }
 
@@ -163,15 +253,40 @@ namespace Android.Widget
 		{
 			public ItemSelectedEventArgs (AdapterView parent, View view, int position, long id) : base (parent, view, position, id) { }
 		}
+
+		public class ItemLongClickEventArgs : ItemClickEventArgs
+		{
+			public ItemLongClickEventArgs (AdapterView parent, View view, int position, long id) : base (parent, view, position, id) { }
+		}
 	}
+
+	public enum ChoiceMode { None = 0, Single = 1, Multiple = 2 }
 
 	public partial class ListView : AdapterView
 	{
 		readonly HashSet<int> checkedItems = new HashSet<int> ();
 		public ListView (Context context) : base (context) { }
 		public IListAdapter Adapter { get { return RawAdapter; } set { RawAdapter = value; } }
-		public void SetItemChecked (int position, bool value) { if (value) { checkedItems.Clear (); checkedItems.Add (position); } else checkedItems.Remove (position); }
+		public ChoiceMode ChoiceMode { get; set; }
+		public void SetItemChecked (int position, bool value)
+		{
+			if (value && ChoiceMode != ChoiceMode.Multiple) checkedItems.Clear ();
+			if (value) checkedItems.Add (position); else checkedItems.Remove (position);
+		}
 		public bool IsItemChecked (int position) { return checkedItems.Contains (position); }
+
+		/// <summary>A tap on a row that holds a check box lands on the box; in a multiple-choice list it toggles the row.</summary>
+		public override void PerformItemClick (int position)
+		{
+			if (RawAdapter?.GetView (position, null, this) is ViewGroup row && Boxes (row).FirstOrDefault () is CompoundButton box) { box.PerformClick (); return; }
+			if (ChoiceMode == ChoiceMode.Multiple) SetItemChecked (position, !IsItemChecked (position));
+			base.PerformItemClick (position);
+		}
+
+		static IEnumerable<CompoundButton> Boxes (ViewGroup g)
+		{
+			return g.Children.SelectMany (c => c is CompoundButton b ? new [] { b } : c is ViewGroup cg ? Boxes (cg) : Enumerable.Empty<CompoundButton> ());
+		}
 	}
 
 	public partial class Spinner : AdapterView

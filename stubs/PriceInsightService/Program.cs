@@ -159,11 +159,12 @@ namespace PriceInsightService
 				.Where (x => x.d <= q.Radius)
 				.Where (x => !q.ShowOnlyMaintenance || x.m.MerchantTypeKey == "Maintenance" || x.m.MerchantTypeKey == "Both")
 				.Where (x => !q.ShowOnlyVMSLocations || x.m.Vms)
-				.Where (x => q.Services.All (k => x.m.Services.Contains (k.ServiceKey)))
+				.Where (x => q.Services.All (k => k.ServiceKey == "All" || x.m.Services.Contains (k.ServiceKey)))
 				.Where (x => q.Brands.Count == 0 || q.Brands.Any (b => b.BrandId == x.m.BrandId))
 				.Select (x => (x.m, x.d, price: x.m.Prices.TryGetValue (q.ProductCategoryTypeKey ?? "", out var p) ? p : (decimal?)null));
-			// Sort 1 is by price (stations without a price last), anything else by distance.
-			found = q.Sort == 1 ? found.OrderBy (x => x.price ?? decimal.MaxValue).ThenBy (x => x.d) : found.OrderBy (x => x.d);
+			// Sorts 1 and 4 are by price (stations without a price last), 3 by brand, anything else by distance.
+			found = q.Sort == 1 || q.Sort == 4 ? found.OrderBy (x => x.price ?? decimal.MaxValue).ThenBy (x => x.d)
+				: q.Sort == 3 ? found.OrderBy (x => db.Brands.First (b => b.BrandId == x.m.BrandId).Name).ThenBy (x => x.d) : found.OrderBy (x => x.d);
 			return found.Select (x => {
 				var brand = db.Brands.First (b => b.BrandId == x.m.BrandId);
 				var discount = user != null ? x.m.Discount : 0;

@@ -185,7 +185,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
         {
 			try
 			{
-				var authToken = this.SettingsManager.GetAuthToken(this);
+				var authToken = SettingsManager.GetAuthToken(this);
 				if (authToken != null)
 				{
 					var comment = new Comment();

@@ -13,6 +13,7 @@ using Android.Util;
 
 using Alritix.PriceInsight.Mobile.Android.Code.Data;
 using Alritix.PriceInsight.Mobile.Core;
+using Alritix.PriceInsight.Mobile.Core.Service;
 
 namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
 {

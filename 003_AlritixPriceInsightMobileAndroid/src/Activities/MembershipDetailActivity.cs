@@ -7,13 +7,11 @@ using Android.Runtime;
 using Android.Views;
 using System;
 using System.Linq;
-using Xamarin.Facebook;
 using Newtonsoft.Json;
 using Android.Content;
 using Alritix.PriceInsight.Mobile.Core;
 using Android.Text;
 using Android.Text.Method;
-using Android.Text.Style;
 using Android.Graphics;
 using Android.Net;
 

@@ -10,10 +10,10 @@ using Android.Widget;
 using Android.Webkit;
 using Android.Graphics;
 using Android.Text.Method;
-using Android.Text.Style;
 using Android.Net;
 
 using Alritix.PriceInsight.Mobile.Core;
+using Alritix.PriceInsight.Mobile.Core.Service;
 using Alritix.PriceInsight.Mobile.Android.Code.Data;
 using Android.Graphics.Drawables;
 using Android.Util;

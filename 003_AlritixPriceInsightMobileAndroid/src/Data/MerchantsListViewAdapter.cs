@@ -84,7 +84,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Data
 
             var singlePrice = string.Empty;
             // singlePrice is an out value for the price type label; "--" marks a missing price.
-            var price = Utils.GetPrice(merchant.UnitPrice, ref singlePrice, string.Empty);
+            var price = Utils.GetPrice(merchant.UnitPrice, out singlePrice, string.Empty);
 			view.FindViewById<TextView>(Resource.Id.twMerchantPrice).Text = price;
 			view.FindViewById<TextView>(Resource.Id.twPriceType).Text = singlePrice;
 

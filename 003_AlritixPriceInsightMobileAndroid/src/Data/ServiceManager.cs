@@ -55,7 +55,8 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Data
             }
 
             dataServiceManager.CertificateSubject = context.Resources.GetString(certSubjectId);
-            dataServiceManager.ServiceURL = context.Resources.GetString(serviceUrlId);
+            // PRICEINSIGHT_SERVICE_URL, where set, points the app at another service.
+            dataServiceManager.ServiceURL = Environment.GetEnvironmentVariable("PRICEINSIGHT_SERVICE_URL") ?? context.Resources.GetString(serviceUrlId);
 
             return dataServiceManager;
         }    
