@@ -195,8 +195,11 @@ namespace Android.App
 			if (v is AdapterView av) {
 				int i = 0;
 				foreach (var row in av.Rows ()) {
-					var mark = av is ListView lv && lv.IsItemChecked (i) ? "*" : (av is Spinner sp && sp.SelectedItemPosition == i ? ">" : " ");
-					s.Append (indent).Append ("  ").Append (mark).Append ('[').Append (i++).Append ("] ").Append (row).Append ('\n');
+					int n = i++;
+					// A closed spinner shows only its pick.
+					if (av is Spinner sp && sp.SelectedItemPosition != n) continue;
+					var mark = av is ListView lv && lv.IsItemChecked (n) ? "*" : (av is Spinner ? ">" : " ");
+					s.Append (indent).Append ("  ").Append (mark).Append ('[').Append (n).Append ("] ").Append (row).Append ('\n');
 				}
 			} else if (v is ViewGroup g)
 				foreach (var c in g.Drawn) Print (s, c, indent + "  ");

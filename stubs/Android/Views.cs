@@ -180,6 +180,9 @@ namespace Android.Views
 
 		public View Inflate (Context context, int layout)
 		{
+			// Android's own row layouts are a single text view.
+			if (typeof (Android.Resource.Layout).GetFields ().Any (f => (int)f.GetValue (null) == layout))
+				return new Android.Widget.TextView (context) { Id = Android.Resource.Id.Text1 };
 			var name = Name ("Layout", layout) ?? throw new ArgumentException ("no layout " + layout);
 			return Build (context, Read ("layout/" + name + ".axml").Root);
 		}
