@@ -54,9 +54,7 @@ namespace Android.App
 		{
 			s.Append ("-- dialog: ").Append (title).Append (" --\n");
 			if (!string.IsNullOrEmpty (message)) s.Append (message.TrimEnd ()).Append ('\n');
-			int i = 0;
-			foreach (var row in ListView.Rows ())
-				s.Append ("  ").Append (ListView.IsItemChecked (i) ? '*' : ' ').Append ('[').Append (i++).Append ("] ").Append (row).Append ('\n');
+			Host.Print (s, ListView, "");
 			if (buttons.Count > 0)
 				s.Append ("buttons: ").Append (string.Join (", ", names.Where (buttons.ContainsKey).Select (n => n + " (" + buttons [n].text + ")"))).Append ('\n');
 		}

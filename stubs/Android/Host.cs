@@ -183,7 +183,7 @@ namespace Android.App
 			return ResourceFiles.For (Current).Name ("Id", id) ?? typeof (Android.Resource.Id).GetFields ().FirstOrDefault (f => (int)f.GetValue (null) == id)?.Name.ToLowerInvariant () ?? id.ToString ();
 		}
 
-		static void Print (StringBuilder s, View v, string indent)
+		internal static void Print (StringBuilder s, View v, string indent)
 		{
 			if (v.Visibility != ViewStates.Visible) return;
 			var shown = v.Shown;

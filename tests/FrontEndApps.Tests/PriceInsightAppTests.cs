@@ -1,7 +1,4 @@
 using System;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using Alritix.PriceInsight.Mobile.Android.Code.Activities;
 using PriceInsightService;
 using Xunit;
@@ -16,12 +13,8 @@ namespace FrontEndApps.Tests
 
 		public PriceInsightAppTests ()
 		{
-			var l = new TcpListener (IPAddress.Loopback, 0);
-			l.Start ();
-			var port = ((IPEndPoint)l.LocalEndpoint).Port;
-			l.Stop ();
-			server = new PriceInsightServer (port, Path.Combine (AppContext.BaseDirectory, "seed.json"));
-			Environment.SetEnvironmentVariable ("PRICEINSIGHT_SERVICE_URL", $"http://127.0.0.1:{port}/");
+			server = PriceInsightCoreTests.StartService (out var url);
+			Environment.SetEnvironmentVariable ("PRICEINSIGHT_SERVICE_URL", url);
 		}
 
 		public void Dispose ()

@@ -23,12 +23,19 @@ namespace FrontEndApps.Tests
 
 		public PriceInsightCoreTests ()
 		{
+			server = StartService (out var url);
+			dsm.ServiceURL = url;
+		}
+
+		/// <summary>Starts the service stand-in on a free port of this machine; url is its address.</summary>
+		internal static PriceInsightServer StartService (out string url)
+		{
 			var l = new TcpListener (IPAddress.Loopback, 0);
 			l.Start ();
 			var port = ((IPEndPoint)l.LocalEndpoint).Port;
 			l.Stop ();
-			server = new PriceInsightServer (port, Path.Combine (AppContext.BaseDirectory, "seed.json"));
-			dsm.ServiceURL = $"http://127.0.0.1:{port}/";
+			url = $"http://127.0.0.1:{port}/";
+			return new PriceInsightServer (port, Path.Combine (AppContext.BaseDirectory, "seed.json"));
 		}
 
 		public void Dispose () { server.Dispose (); }
