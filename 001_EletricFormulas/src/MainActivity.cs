@@ -76,9 +76,8 @@ namespace EletricFormulas
 
             FragmentTransaction ft = this.FragmentManager.BeginTransaction();
 
-            // Add, not Replace: each pick stacks a new fragment on top of those already in
-            // content_frame.
-            ft.Add(Resource.Id.content_frame, fragment);
+            // Replace: each pick swaps out whatever fragment is already in content_frame.
+            ft.Replace(Resource.Id.content_frame, fragment);
             ft.Commit();
 
             // Keeps the drawer's highlighted row in step with the shown topic.

@@ -65,12 +65,3 @@ namespace Android.Views
 		internal virtual IEnumerable<View> Drawn { get { return Children; } }
 	}
 }
-
-namespace Android.Widget
-{
-	public partial class FrameLayout
-	{
-		/// <summary>Stacked children are drawn over each other: only the last added is seen.</summary>
-		internal override IEnumerable<View> Drawn { get { return Children.Skip (Children.Count () - 1); } }
-	}
-}
