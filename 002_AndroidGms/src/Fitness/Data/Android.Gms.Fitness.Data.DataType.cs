@@ -125,6 +125,7 @@ namespace Android.Gms.Fitness.Data {
 			// until freed.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
 			// The managed runtime type decides how the Java object is made. This branch creates it
 			// by that type's registered Java class and passes the signature string, so it does not
 			// touch the cached constructor ID.
@@ -138,18 +139,6 @@ namespace Android.Gms.Fitness.Data {
 				// Creation is split into start and finish so the handle is already set on this
 				// wrapper before the Java constructor body runs.
 				JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;[Lcom/google/android/gms/fitness/data/Field;)V", new JValue (native_p0), new JValue (native_p1));
-				// The Java object keeps what it needs from the name, so the local string reference
-				// can go once construction is done.
-				JNIEnv.DeleteLocalRef (native_p0);
-				// The array was converted only when p1 was given, so the copy-back and the release
-				// are skipped for a null p1.
-				if (p1 != null) {
-					// Copies the Java array's elements back into p1, so the caller's array shows
-					// any element the Java constructor replaced before the local array reference
-					// is freed.
-					JNIEnv.CopyArray (native_p1, p1);
-					JNIEnv.DeleteLocalRef (native_p1);
-				}
 				// Stops here so the exact-type path below does not create a second Java object.
 				return;
 			}
@@ -166,12 +155,15 @@ namespace Android.Gms.Fitness.Data {
 			// Runs the Java constructor with the same two arguments, after the handle has been
 			// stored on the wrapper.
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_arrayLcom_google_android_gms_fitness_data_Field_, new JValue (native_p0), new JValue (native_p1));
-			// Same clean-up as the other path: the string reference is freed unconditionally and
-			// the array only when one was made.
+			} finally {
+			// Clean-up for both paths, also when the Java constructor throws: the string reference
+			// is freed unconditionally and the array only when one was made, after its elements
+			// are copied back into p1.
 			JNIEnv.DeleteLocalRef (native_p0);
 			if (p1 != null) {
 				JNIEnv.CopyArray (native_p1, p1);
 				JNIEnv.DeleteLocalRef (native_p1);
+			}
 			}
 		}
 
