@@ -92,13 +92,12 @@ namespace Android.Gms.Fitness.Data
 			// FinishCreateInstance, because the construction calls still pass them.
 			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Android.Gms.Fitness.Data.DataSource>.ToLocalJniHandle (p1);
 			IntPtr native_p2 = global::Android.Runtime.JavaList<global::Android.Gms.Fitness.Data.DataType>.ToLocalJniHandle (p2);
+			try {
 			if (GetType () != typeof (DataSet)) {
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/google/android/gms/fitness/data/RawDataSet;Ljava/util/List;Ljava/util/List;)V", new JValue (p0), new JValue (native_p1), new JValue (native_p2)),
 						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/google/android/gms/fitness/data/RawDataSet;Ljava/util/List;Ljava/util/List;)V", new JValue (p0), new JValue (native_p1), new JValue (native_p2));
-				JNIEnv.DeleteLocalRef (native_p1);
-				JNIEnv.DeleteLocalRef (native_p2);
 				return;
 			}
 
@@ -113,10 +112,12 @@ namespace Android.Gms.Fitness.Data
 					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_google_android_gms_fitness_data_RawDataSet_Ljava_util_List_Ljava_util_List_, new JValue (p0), new JValue (native_p1), new JValue (native_p2)),
 					JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_google_android_gms_fitness_data_RawDataSet_Ljava_util_List_Ljava_util_List_, new JValue (p0), new JValue (native_p1), new JValue (native_p2));
-			// The two list references were needed only for the construction calls, so they are
-			// released to keep them out of the local reference table.
-			JNIEnv.DeleteLocalRef (native_p1);
-			JNIEnv.DeleteLocalRef (native_p2);
+			} finally {
+				// The two list references were needed only for the construction calls, so they are
+				// released to keep them out of the local reference table.
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static IntPtr id_getDataPoints;
