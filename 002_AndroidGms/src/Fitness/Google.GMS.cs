@@ -373,12 +373,15 @@ namespace Android.Gms.Fitness {
 			if (id_setValue_Lcom_google_android_gms_fitness_data_DataPoint_Ljava_lang_String_ == IntPtr.Zero)
 				id_setValue_Lcom_google_android_gms_fitness_data_DataPoint_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "setValue", "(Lcom/google/android/gms/fitness/data/DataPoint;Ljava/lang/String;)V");
 			IntPtr native_activity = JNIEnv.NewString (activity);
-			// Arguments go in the Java parameter order, DataPoint first and activity second,
-			// matching the signature; swapped, they would not fit it.
-			JNIEnv.CallStaticVoidMethod  (class_ref, id_setValue_Lcom_google_android_gms_fitness_data_DataPoint_Ljava_lang_String_, new JValue (dataPoint), new JValue (native_activity));
-			// The string is released only after the call returns, since the Java method needs it
-			// while it runs.
-			JNIEnv.DeleteLocalRef (native_activity);
+			try {
+				// Arguments go in the Java parameter order, DataPoint first and activity second,
+				// matching the signature; swapped, they would not fit it.
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_setValue_Lcom_google_android_gms_fitness_data_DataPoint_Ljava_lang_String_, new JValue (dataPoint), new JValue (native_activity));
+			} finally {
+				// The string is released only after the call returns, since the Java method needs it
+				// while it runs.
+				JNIEnv.DeleteLocalRef (native_activity);
+			}
 		}
 
 	}
