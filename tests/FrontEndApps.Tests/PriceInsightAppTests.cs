@@ -103,6 +103,10 @@ namespace FrontEndApps.Tests
 		public void Comment_AddedToAMerchant ()
 		{
 			Start ();
+			var unsaved = Run ("item lvMerchants 0", "click btnAddComment", "type txt_comment Pumps out", "menu menu_save_action");
+			Assert.StartsWith ("== Comment Detail ==", unsaved);
+			Assert.Contains ("txt_comment (EditText): Pumps out", unsaved);
+			Run ("back", "click negative", "back");
 			SignIn ("driver@example.com", "Driver#2026");
 			Assert.Contains ("| Clean restrooms.", Run ("item lvMerchants 0"));
 			var screen = Run ("click btnAddComment", "type txt_comment Pumps 3 and 4 are out", "menu menu_save_action");

@@ -195,17 +195,25 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
 					comment.MerchantId = merchantId;
 
 					MerchantsData.SaveComment(authToken.AccessToken, comment);
-				}
-				// Set before returning to the UI thread, so the OnBackPressed in AfterSaveComment
-				// closes without prompting.
-				this.commentSaved = true;
+					// Set before returning to the UI thread, so the OnBackPressed in AfterSaveComment
+					// closes without prompting.
+					this.commentSaved = true;
 
-				this.RunOnUiThread(this.AfterSaveComment);
+					this.RunOnUiThread(this.AfterSaveComment);
+				}
+				else
+				{
+					this.RunOnUiThread(() => this.progress.Dismiss());
+				}
 			}
 			catch(Exception ex)
             {
 				// Errors are reported on the UI thread, and commentSaved stays false.
-				RunOnUiThread(() => HandleException(ex, "Save not successful", this.Resources.GetString(Resource.String.ServiceUnavailable)));
+				RunOnUiThread(() =>
+				{
+					this.progress.Dismiss();
+					HandleException(ex, "Save not successful", this.Resources.GetString(Resource.String.ServiceUnavailable));
+				});
 			}
 		}
 
