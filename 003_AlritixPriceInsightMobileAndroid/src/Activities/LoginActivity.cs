@@ -189,22 +189,24 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
 				DataServiceManager dataServiceManager = ServiceManager.GetDataServiceManager(this);
 
 				AuthToken authToken = dataServiceManager.Login (email, password, clientId, clientSecret);
+				UserInfo info = string.IsNullOrWhiteSpace(authToken.Error) && authToken.AccessToken != null ? dataServiceManager.GetUserInfo(authToken.AccessToken) : null;
 
 				this.RunOnUiThread (() => 
 				{
-					AfterLoginAction(authToken);
+					AfterLoginAction(authToken, info);
                 });	
 			}
 			catch (Exception ex)
 			{
 				this.RunOnUiThread(() =>
 				{
+					progress.Dismiss();
 					HandleException(ex, this.Resources.GetString(Resource.String.tiptoe_error), this.Resources.GetString(Resource.String.general_error));
 				});
 			}
 		}
 
-		private void AfterLoginAction(AuthToken authToken)
+		private void AfterLoginAction(AuthToken authToken, UserInfo info)
 		{
 			// Dismissed first so the spinner never stays up over the error dialog or after
 			// navigation.
@@ -235,11 +237,10 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
 
                 SettingsManager.SaveAuthToken(this, authToken);
 
-                // User details are fetched only when an access token came back; this call runs on
-                // the UI thread.
+                // User details were fetched with the token, off the UI thread, when an access
+                // token came back.
                 if (authToken.AccessToken != null)
                 {
-                    UserInfo info = ServiceManager.GetDataServiceManager(this).GetUserInfo(authToken.AccessToken);
                     SettingsManager.SaveUserInfo(this, info);
                 }
 
