@@ -136,7 +136,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
 					errorTitle = Resources.GetString(Resource.String.signin_messages_invalid_first_name);
 					errorMessage = Resources.GetString(Resource.String.signin_messages_invalid_first_name_details);
 				}
-				else if (string.IsNullOrEmpty(txtLastName.Text))
+				else if (string.IsNullOrWhiteSpace(txtLastName.Text))
 				{
 					errorTitle = Resources.GetString(Resource.String.signin_messages_invalid_last_name);
 					errorMessage = Resources.GetString(Resource.String.signin_messages_invalid_last_name_details);
@@ -221,6 +221,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
 			{
 				this.RunOnUiThread(() =>
 				{
+					progress.Dismiss();
 					HandleException(ex);
 				});
 			}
@@ -233,11 +234,35 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
 				//success
 				progress.SetMessage(Resources.GetString(Resource.String.messages_logging_in));
 
-				// This login call runs on the UI thread, inside the UI-thread callback, and uses
-				// the trimmed form values.
-				AuthToken authToken = ServiceManager.GetDataServiceManager(this).Login(txtEmail.Text.Trim(), txtPassword.Text.Trim(), new Guid(Resources.GetString(Resource.String.ClientID)), new Guid(Resources.GetString(Resource.String.ClientSecret)));
+				// The login and user-details calls run on a pool thread, started from the UI-thread
+				// callback, and use the trimmed form values.
+				string email = txtEmail.Text.Trim();
+				string password = txtPassword.Text.Trim();
+				Guid clientId = new Guid(Resources.GetString(Resource.String.ClientID));
+				Guid clientSecret = new Guid(Resources.GetString(Resource.String.ClientSecret));
 
-				AfterLoginAction(authToken);
+				ThreadPool.QueueUserWorkItem(o =>
+				{
+					try
+					{
+						DataServiceManager dataServiceManager = ServiceManager.GetDataServiceManager(this);
+						AuthToken authToken = dataServiceManager.Login(email, password, clientId, clientSecret);
+						UserInfo info = string.IsNullOrWhiteSpace(authToken.Error) && authToken.AccessToken != null ? dataServiceManager.GetUserInfo(authToken.AccessToken) : null;
+
+						this.RunOnUiThread(() =>
+						{
+							AfterLoginAction(authToken, info);
+						});
+					}
+					catch (Exception ex)
+					{
+						this.RunOnUiThread(() =>
+						{
+							progress.Dismiss();
+							HandleException(ex);
+						});
+					}
+				});
 			}
 			else
 			{
@@ -285,7 +310,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
 		/// <summary>
 		/// Like the sign-in version, but web cookies are not cleared before the token is saved.
 		/// </summary>
-		private void AfterLoginAction(AuthToken authToken)
+		private void AfterLoginAction(AuthToken authToken, UserInfo info)
 		{
 			progress.Dismiss();
 
@@ -305,11 +330,10 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
 			{
                 SettingsManager.SaveAuthToken(this, authToken);
 
-                // User details are loaded only when an access token is present, again on the UI
-                // thread.
+                // User details were loaded with the token, off the UI thread, when an access token
+                // is present.
                 if (authToken.AccessToken != null)
                 {
-                    UserInfo info = ServiceManager.GetDataServiceManager(this).GetUserInfo(authToken.AccessToken);
                     SettingsManager.SaveUserInfo(this, info);
                 }
 
