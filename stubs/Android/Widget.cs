@@ -268,6 +268,8 @@ namespace Android.Widget
 		public ListView (Context context) : base (context) { }
 		public IListAdapter Adapter { get { return RawAdapter; } set { RawAdapter = value; } }
 		public ChoiceMode ChoiceMode { get; set; }
+		/// <summary>Nothing adds a header view, so there is none.</summary>
+		public int HeaderViewsCount { get { return 0; } }
 		public void SetItemChecked (int position, bool value)
 		{
 			if (value && ChoiceMode != ChoiceMode.Multiple) checkedItems.Clear ();

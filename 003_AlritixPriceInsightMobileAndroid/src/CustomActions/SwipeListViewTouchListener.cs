@@ -171,8 +171,8 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.CustomActions
                         mDownX = motionEvent.RawX;
                         mDownY = motionEvent.RawY;
 
-                        // List positions count the header row, while the data adapters are indexed
-                        // one lower, so position 1 reads item 0.
+                        // List positions count the header rows, while the data adapters do not, so
+                        // with one header position 1 reads item 0.
                         mDownPosition = mListView.GetPositionForView(mDownView);
                         var adapter = mListView.Adapter as HeaderViewListAdapter;
                         // With header or footer views the adapter is wrapped in
@@ -180,17 +180,17 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.CustomActions
                         var merchantsListViewAdapter = adapter?.WrappedAdapter as Alritix.PriceInsight.Mobile.Android.Code.Data.MerchantsListViewAdapter ?? mListView.Adapter as Alritix.PriceInsight.Mobile.Android.Code.Data.MerchantsListViewAdapter;
                         if (merchantsListViewAdapter != null)
                         {
-                            if (merchantsListViewAdapter.Count > mDownPosition - 1)
+                            if (merchantsListViewAdapter.Count > mDownPosition - mListView.HeaderViewsCount)
                             {
-                                this.entityId = merchantsListViewAdapter[mDownPosition - 1].Id;
+                                this.entityId = merchantsListViewAdapter[mDownPosition - mListView.HeaderViewsCount].Id;
                             }
                         }
                         else
                         {
                             var commentsAdapter = adapter?.WrappedAdapter as Alritix.PriceInsight.Mobile.Android.Code.Data.CommentsAdapter ?? mListView.Adapter as Alritix.PriceInsight.Mobile.Android.Code.Data.CommentsAdapter;
-                            if (commentsAdapter != null && commentsAdapter.Count > mDownPosition - 1)
+                            if (commentsAdapter != null && commentsAdapter.Count > mDownPosition - mListView.HeaderViewsCount)
                             { 
-                                var comment = commentsAdapter.GetCommentByPosition(mDownPosition - 1);
+                                var comment = commentsAdapter.GetCommentByPosition(mDownPosition - mListView.HeaderViewsCount);
                                 if (comment != null)
                                 {
                                     this.entityId = comment.CommentId;
@@ -296,7 +296,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.CustomActions
                                     mCallbacks.onLeftSwipe(this.entityId);
                                 }
                             }
-                            else if (Math.Abs(deltaX) < 10 && Math.Abs(deltaY) < 10)
+                            else if (!mSwiping && Math.Abs(deltaX) < 10 && Math.Abs(deltaY) < 10)
                             {
                                 mCallbacks.onNoSwipe(this.entityId);
                             }
@@ -308,7 +308,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.CustomActions
                                     .Alpha(1)
                                     .SetDuration(mAnimationTime)
                                     .SetListener(null);
-                                mCallbacks.onUnfinishedSwipe(mListView, this.downPosition);
+                                mCallbacks.onUnfinishedSwipe(mListView, mDownPosition);
                             }
 
                             // The action layout is shrunk to 1 px after every gesture, and the
