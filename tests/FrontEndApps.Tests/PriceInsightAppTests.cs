@@ -158,6 +158,8 @@ namespace FrontEndApps.Tests
 			screen = Run ("back");
 			Assert.Contains (Main + " | 3.89", screen);
 			Assert.DoesNotContain ("REDLINE", screen);
+			screen = Run ("menu home", "item left_drawer 8", "item list 2", "item dialog 2", "back", "item list 2");
+			Assert.Contains ("   [2] ATM", screen);
 		}
 	}
 }

@@ -132,7 +132,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.CustomControls.Preferences
 
         /// <summary>
         /// An empty saved set means everything was selected, so every entry is checked, Select All
-        /// included. Otherwise only saved values are set to true, and flags already true are not
+        /// included. Otherwise only saved values are set to true, and all other flags are
         /// cleared.
         /// </summary>
         private void RestoreCheckedEntries()
@@ -157,10 +157,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.CustomControls.Preferences
                 {
                     var val = entryValues[i];
 
-                    if (selectedList.Contains(val))
-                    {
-                        clickedDialogEntryIndices[i] = true;
-                    }
+                    clickedDialogEntryIndices[i] = selectedList.Contains(val);
                 }
             }
         }
