@@ -48,24 +48,13 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Data
             // BrandId is kept in the Tag and read back when the box is toggled.
             holder.Checkbox.Tag = keyword.BrandId;
 
-            // Checked is set before this call's handler is added, so the initial state is not
-            // reported through it.
+            // The handler is off while Checked is set, so the initial state is not reported, and
+            // a recycled row keeps a single handler.
             var isChecked = (context as SelectBrandsActivity).selectedBrands.Contains<int>(keyword.BrandId);
+            holder.Checkbox.CheckedChange -= Checkbox_CheckedChange;
             holder.Checkbox.Checked = isChecked;
 
-            holder.Checkbox.CheckedChange += (sender, e) =>
-            {
-                // here is your item object
-                var cb = sender as CheckBox;
-                var id = (int)cb.Tag;
-
-                if (BrandItemClicked != null)
-                {
-                    // Reports the brand id and the new checked state.
-                    BrandItemClicked(Convert.ToInt32(cb.Tag), cb.Checked);
-                }
-
-            };
+            holder.Checkbox.CheckedChange += Checkbox_CheckedChange;
 
             holder.Textview.Text = keyword.Name;
 
@@ -87,6 +76,19 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Data
             }
 
             return v;
+        }
+
+        private void Checkbox_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
+        {
+            // here is your item object
+            var cb = sender as CheckBox;
+            var id = (int)cb.Tag;
+
+            if (BrandItemClicked != null)
+            {
+                // Reports the brand id and the new checked state.
+                BrandItemClicked(Convert.ToInt32(cb.Tag), cb.Checked);
+            }
         }
 
         public event BrandItemHandler BrandItemClicked;
