@@ -86,8 +86,8 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Data
 		/// </summary>
 		public void UpdateView(int commentId, string commentText, ListView lwComments)
 		{
-			// When no comment matches, position stays 0 and the first row's text is changed.
-			int position = 0;
+			// When no comment matches, no row is changed.
+			int position = -1;
 			for (int i = 0; i < comments.Count; i++)
 			{
 				if (comments.Count > i - 1 && commentId == comments[i].CommentId)
@@ -95,6 +95,11 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Data
 					position = i;
 					break;
 				}
+			}
+
+			if (position < 0)
+			{
+				return;
 			}
 
 			// The +1 skips one child ahead of the comment rows; with first visible 3 and position
