@@ -33,7 +33,9 @@ namespace Android.App
 		public bool IsShowing { get; private set; }
 		public void Show () { IsShowing = true; Host.ShowDialog (this); }
 		public void Dismiss () { IsShowing = false; Host.DismissDialog (this); }
-		public void SetCancelable (bool flag) { }
+		/// <summary>Whether back closes the dialog.</summary>
+		public bool Cancelable { get; private set; } = true;
+		public void SetCancelable (bool flag) { Cancelable = flag; }
 		public View FindViewById (int id) { return null; }
 		internal virtual void Print (StringBuilder s) { }
 		internal virtual void Press (string button) { throw new ArgumentException ("no button " + button + " on this dialog"); }
@@ -74,6 +76,7 @@ namespace Android.App
 			public Builder SetTitle (string title) { dialog.title = title; return this; }
 			public Builder SetMessage (string message) { dialog.message = message; return this; }
 			public Builder SetIcon (int iconId) { return this; }
+			public Builder SetCancelable (bool flag) { dialog.SetCancelable (flag); return this; }
 			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.buttons ["positive"] = (text, handler); return this; }
 			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.buttons ["negative"] = (text, handler); return this; }
 			public Builder SetNeutralButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.buttons ["neutral"] = (text, handler); return this; }

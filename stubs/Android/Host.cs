@@ -132,10 +132,10 @@ namespace Android.App
 
 		public static void Item (string id, int position) { ((AdapterView)Find (id)).PerformItemClick (position); Settle (); }
 
-		/// <summary>Back closes an open dialog, as on a device, or else goes to the activity.</summary>
+		/// <summary>Back closes an open dialog that can be cancelled, as on a device, or else goes to the activity.</summary>
 		public static void Back ()
 		{
-			if (Dialog != null) Dialog.Dismiss (); else Current.OnBackPressed ();
+			if (Dialog != null) { if (Dialog.Cancelable) Dialog.Dismiss (); } else Current.OnBackPressed ();
 			Settle ();
 		}
 

@@ -161,5 +161,20 @@ namespace FrontEndApps.Tests
 			screen = Run ("menu home", "item left_drawer 8", "item list 2", "item dialog 2", "back", "item list 2");
 			Assert.Contains ("   [2] ATM", screen);
 		}
+
+		[Fact]
+		public void Settings_ShareCommentsStaysWhileOffline ()
+		{
+			Start ();
+			SignIn ("driver@example.com", "Driver#2026");
+			Assert.Contains ("[ ] Share my comments", Run ("menu home", "item left_drawer 8"));
+			Environment.SetEnvironmentVariable ("WIFI_CONNECTED", "0");
+			try {
+				Assert.Contains ("-- dialog: Network not Available. --", Run ("item list 3", "back"));
+				Assert.Contains ("[ ] Share my comments", Run ("click neutral"));
+			} finally {
+				Environment.SetEnvironmentVariable ("WIFI_CONNECTED", null);
+			}
+		}
 	}
 }

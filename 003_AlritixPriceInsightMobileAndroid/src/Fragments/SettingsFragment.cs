@@ -20,7 +20,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Fragments
 	public class SettingsFragment : PreferenceFragment, ISharedPreferencesOnSharedPreferenceChangeListener
 	{
 		/// <summary>
-		/// Value read at creation; the no-network dialog puts the checkbox back to it.
+		/// Last accepted share-comments value; the no-network dialog puts the checkbox back to it.
 		/// </summary>
 		bool _shareCommentsSetting;
 
@@ -122,6 +122,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Fragments
 					var builder = new AlertDialog.Builder(Activity);
 					builder.SetTitle("Network not Available.");
 					builder.SetIcon(Resource.Drawable.icon);
+					builder.SetCancelable(false);
 					builder.SetMessage(
 						"Share Comments setting can be chaned only if internet connetions is available. Setting value will not be changed.");
 					builder.SetNeutralButton("OK", (senderAlert, args) =>
@@ -142,6 +143,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Fragments
 					};
 
 					ServiceManager.GetDataServiceManager(Activity).SaveUserSettings(token.AccessToken, userSetting);
+					this._shareCommentsSetting = preferenceShareComments.Checked;
 				}
 			}
 		}
