@@ -182,9 +182,9 @@ namespace Alritix.PriceInsight.Mobile.Core.Service
 			var client = new RestClient(ServiceURL);
 			var request = new RestRequest("token", Method.POST);
 
-			// The refresh token goes into the form body without escaping.
+			// The refresh token is escaped before it goes into the form body.
 			var body = string.Format ("grant_type=refresh_token&refresh_token={0}&client_id={1}&client_Secret={2}", 
-				refreshToken, clientId.ToString().ToUpper(), clientSecret.ToString().ToUpper());
+				Uri.EscapeDataString(refreshToken ?? string.Empty), clientId.ToString().ToUpper(), clientSecret.ToString().ToUpper());
 
 			request.AddParameter("application/x-www-form-urlencoded", body, ParameterType.RequestBody);
 			request.AddParameter("Content-Type", "application/x-www-form-urlencoded", ParameterType.HttpHeader);
