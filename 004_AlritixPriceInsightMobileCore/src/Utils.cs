@@ -85,10 +85,10 @@ namespace Alritix.PriceInsight.Mobile.Core
             {               
                 priceString = Math.Truncate(price.Value).ToString();
 
-				// The text must have at least two digits after the point, otherwise Substring
-				// throws, e.g. for "3.5".
+				// A single digit after the point is padded with a zero, e.g. "3.5" gives cents
+				// "50".
 				if(price.Value.ToString().Contains("."))
-					cents = price.Value.ToString().Substring(price.Value.ToString().IndexOf('.') + 1, 2);
+					cents = price.Value.ToString().Substring(price.Value.ToString().IndexOf('.') + 1).PadRight(2, '0').Substring(0, 2);
             }          
 
             return priceString;
