@@ -53,6 +53,7 @@ namespace MeuImei
 			}
 			catch(Exception)
 			{
+				Toast.MakeText(this, "Unable to read the device identifier.", ToastLength.Long).Show();
 			}
 
 
