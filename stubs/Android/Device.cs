@@ -1,5 +1,5 @@
 // Stand-in for the device's telephony, settings, connectivity and Wi-Fi services. Their facts come from
-// environment variables (DEVICE_IMEI, DEVICE_ANDROID_ID, WIFI_CONNECTED, WIFI_SSID, WIFI_BSSID, WIFI_MAC,
+// environment variables (DEVICE_IMEI, DEVICE_ANDROID_ID, WIFI_CONNECTED, NETWORK_TYPE, WIFI_SSID, WIFI_BSSID, WIFI_MAC,
 // WIFI_LINK_SPEED, WIFI_FREQUENCY, WIFI_RSSI, WIFI_NETWORK_ID, WIFI_IP, WIFI_GATEWAY, WIFI_NETMASK,
 // WIFI_DNS1, WIFI_DNS2, WIFI_DHCP_SERVER, DEVICE_LATITUDE, DEVICE_LONGITUDE), read each time, with plain defaults.
 using System;
@@ -24,6 +24,7 @@ namespace Android
 		}
 
 		internal static bool WifiConnected { get { return Get ("WIFI_CONNECTED", "1") != "0"; } }
+		internal static bool OnMobileData { get { return Get ("NETWORK_TYPE", "wifi") == "mobile"; } }
 	}
 }
 
@@ -52,15 +53,18 @@ namespace Android.Provider
 
 namespace Android.Net
 {
+	public enum ConnectivityType { Mobile = 0, Wifi = 1 }
+
 	public class NetworkInfo : Java.Lang.Object
 	{
 		public bool IsConnected { get; internal set; }
+		public ConnectivityType Type { get; internal set; }
 	}
 
 	public class ConnectivityManager : Java.Lang.Object
 	{
 		/// <summary>Null when the device has no network, as on a device.</summary>
-		public NetworkInfo ActiveNetworkInfo { get { return Device.WifiConnected ? new NetworkInfo { IsConnected = true } : null; } }
+		public NetworkInfo ActiveNetworkInfo { get { return Device.WifiConnected ? new NetworkInfo { IsConnected = true, Type = Device.OnMobileData ? ConnectivityType.Mobile : ConnectivityType.Wifi } : null; } }
 	}
 }
 

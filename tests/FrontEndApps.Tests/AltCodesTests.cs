@@ -43,10 +43,13 @@ public class AltCodesTests
 			Assert.Contains ("SSID: Casa  5G", screen);
 			Assert.Contains ("IP: 10.1.2.3\n", screen);
 			Assert.Contains ("Netmask: 255.255.255.0", screen);
+			Environment.SetEnvironmentVariable ("NETWORK_TYPE", "mobile");
+			Assert.Contains ("textview_wifiinfo (TextView): Wifi not Avaliable", AppHost.Do ("click button_refresh"));
+			Environment.SetEnvironmentVariable ("NETWORK_TYPE", null);
 			Environment.SetEnvironmentVariable ("WIFI_CONNECTED", "0");
 			Assert.Contains ("textview_wifiinfo (TextView): Wifi not Avaliable", AppHost.Do ("click button_refresh"));
 		} finally {
-			foreach (var v in new [] { "WIFI_SSID", "WIFI_IP", "WIFI_CONNECTED" })
+			foreach (var v in new [] { "WIFI_SSID", "WIFI_IP", "WIFI_CONNECTED", "NETWORK_TYPE" })
 				Environment.SetEnvironmentVariable (v, null);
 		}
 	}

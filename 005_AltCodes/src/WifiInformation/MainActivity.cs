@@ -40,11 +40,11 @@ namespace WifiInformation
 		{
 			ConnectivityManager cm = (ConnectivityManager)GetSystemService (ConnectivityService);
 			TextView text = FindViewById<TextView> (Resource.Id.textview_wifiinfo);
-			// Both a missing active network and a disconnected one show the same message, and the
-			// active network is not checked to be wireless.
+			// A missing active network, a disconnected one and one that is not wireless all show
+			// the same message.
 			if (cm.ActiveNetworkInfo != null) {
 				NetworkInfo mWifi = cm.ActiveNetworkInfo;
-				if (mWifi.IsConnected) {
+				if (mWifi.IsConnected && mWifi.Type == ConnectivityType.Wifi) {
 					WifiManager wm = (WifiManager)GetSystemService (WifiService);
 					String ssId = wm.ConnectionInfo.BSSID;
 					int frequency = wm.ConnectionInfo.Frequency;
