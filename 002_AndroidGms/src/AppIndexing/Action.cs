@@ -150,11 +150,11 @@ namespace Android.Gms.AppIndexing {
 
 				IntPtr native_actionType = JNIEnv.NewString (actionType);
 				const string __id = "(Ljava/lang/String;)V";
+				try {
 				if (GetType () != typeof (Builder)) {
 					SetHandle (
 							JNIEnv.StartCreateInstance (GetType (), __id, new JValue (native_actionType)), JniHandleOwnership.TransferLocalRef);
 					JNIEnv.FinishCreateInstance (Handle, __id, new JValue (native_actionType));
-					JNIEnv.DeleteLocalRef (native_actionType);
 					return;
 				}
 
@@ -167,7 +167,9 @@ namespace Android.Gms.AppIndexing {
 						JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_, new JValue (native_actionType)),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_, new JValue (native_actionType));
-				JNIEnv.DeleteLocalRef (native_actionType);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_actionType);
+				}
 			}
 
 			/// <summary>

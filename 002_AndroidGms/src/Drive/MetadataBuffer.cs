@@ -48,12 +48,12 @@ namespace Android.Gms.Drive {
 			// Local reference for the token string, passed to the Java constructor and deleted
 			// once construction is finished.
 			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
 			if (GetType () != typeof (MetadataBuffer)) {
 				SetHandle (
 						JNIEnv.StartCreateInstance (GetType (), "(Lcom/google/android/gms/common/data/DataHolder;Ljava/lang/String;)V", new JValue (p0), new JValue (native_p1)),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Lcom/google/android/gms/common/data/DataHolder;Ljava/lang/String;)V", new JValue (p0), new JValue (native_p1));
-				JNIEnv.DeleteLocalRef (native_p1);
 				return;
 			}
 
@@ -66,9 +66,11 @@ namespace Android.Gms.Drive {
 					JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_google_android_gms_common_data_DataHolder_Ljava_lang_String_, new JValue (p0), new JValue (native_p1)),
 					JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_google_android_gms_common_data_DataHolder_Ljava_lang_String_, new JValue (p0), new JValue (native_p1));
-			// Only the string is freed here; p0 is passed by its own handle and stays owned by the
-			// caller.
-			JNIEnv.DeleteLocalRef (native_p1);
+			} finally {
+				// Only the string is freed here, also when the Java constructor throws; p0 is
+				// passed by its own handle and stays owned by the caller.
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>

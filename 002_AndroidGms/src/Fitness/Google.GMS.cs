@@ -326,11 +326,14 @@ namespace Android.Gms.Fitness {
 			IntPtr native_activity = JNIEnv.NewString (activity);
 			// TransferLocalRef lets GetString release the returned Java reference after copying
 			// its characters into the .NET string.
-			string __ret = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getMimeType_Ljava_lang_String_, new JValue (native_activity)), JniHandleOwnership.TransferLocalRef);
-			// Releases the argument's local reference. Without this, repeated calls from a thread
-			// that stays in managed code keep piling up local references.
-			JNIEnv.DeleteLocalRef (native_activity);
-			return __ret;
+			try {
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getMimeType_Ljava_lang_String_, new JValue (native_activity)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Releases the argument's local reference, also when the Java method throws.
+				// Without this, repeated calls from a thread that stays in managed code keep
+				// piling up local references.
+				JNIEnv.DeleteLocalRef (native_activity);
+			}
 		}
 
 		static IntPtr id_getName_I;

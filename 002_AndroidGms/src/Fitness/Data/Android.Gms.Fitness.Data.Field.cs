@@ -738,6 +738,7 @@ namespace Android.Gms.Fitness.Data {
 			// as their first argument.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 
+			try {
 			// A runtime type other than Field is created through the type-based overloads, using
 			// only the constructor signature. Field itself uses the cached constructor ID on
 			// class_ref.
@@ -749,9 +750,6 @@ namespace Android.Gms.Fitness.Data {
 						JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;I)V", new JValue (native_p0), new JValue (p1)),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;I)V", new JValue (native_p0), new JValue (p1));
-				// The string reference is released only after both calls that pass it, and before
-				// the early return, so neither path leaks it.
-				JNIEnv.DeleteLocalRef (native_p0);
 				return;
 			}
 			// Lazy lookup of the <init> method with the (String, int) signature, done once per
@@ -765,9 +763,11 @@ namespace Android.Gms.Fitness.Data {
 					JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_I, new JValue (native_p0), new JValue (p1)),
 					JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_I, new JValue (native_p0), new JValue (p1));
-			// Deleting native_p0 here, after FinishCreateInstance, keeps the string reference
-			// valid for the whole creation.
-			JNIEnv.DeleteLocalRef (native_p0);
+			} finally {
+				// The string reference is released only after both calls that pass it, on both
+				// paths and also when the Java constructor throws.
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>

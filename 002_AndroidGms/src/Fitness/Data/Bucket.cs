@@ -103,9 +103,10 @@ namespace Android.Gms.Fitness.Data {
 				return;
 
 			// Both managed lists become Java lists through local references that this constructor
-			// owns, which is why both are deleted on each of its two exits.
+			// owns, which is why both are deleted however it exits.
 			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Android.Gms.Fitness.Data.DataSource>.ToLocalJniHandle (p1);
 			IntPtr native_p2 = global::Android.Runtime.JavaList<global::Android.Gms.Fitness.Data.DataType>.ToLocalJniHandle (p2);
+			try {
 			// A managed subclass has to be created from its own Java class, found from GetType(),
 			// so that later Java calls reach its overrides; the signature string selects the
 			// matching constructor there.
@@ -117,10 +118,6 @@ namespace Android.Gms.Fitness.Data {
 				// managed wrapper is already tied to the Java object when the Java constructor
 				// body runs.
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/google/android/gms/fitness/data/RawBucket;Ljava/util/List;Ljava/util/List;)V", new JValue (p0), new JValue (native_p1), new JValue (native_p2));
-				// The local references are released only after FinishCreateInstance, because both
-				// the Start and the Finish calls still pass them as arguments.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
 				return;
 			}
 
@@ -134,8 +131,12 @@ namespace Android.Gms.Fitness.Data {
 				global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_google_android_gms_fitness_data_RawBucket_Ljava_util_List_Ljava_util_List_, new JValue (p0), new JValue (native_p1), new JValue (native_p2)), 
 				JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_google_android_gms_fitness_data_RawBucket_Ljava_util_List_Ljava_util_List_, new JValue (p0), new JValue (native_p1), new JValue (native_p2));
-			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
-			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
+			} finally {
+				// The local references are released only after FinishCreateInstance, because both
+				// the Start and the Finish calls still pass them as arguments.
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		/// <summary>

@@ -91,6 +91,7 @@ namespace Android.Gms.Fitness.Result {
 				new JValue (p2)
 			};
 
+			try {
 			// For a managed subclass, the Java instance is created from the type registered for
 			// GetType() and not from class_ref, so the Java object matches the subclass.
 			if (GetType () != typeof (DataReadResult)) {
@@ -105,11 +106,13 @@ namespace Android.Gms.Fitness.Result {
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_util_List_Ljava_util_List_Lcom_google_android_gms_common_api_Status_, args);
 			}
 
-			// The local references were needed only for the constructor call. Without these
-			// deletions they would stay in the JNI local reference table until control returns to
-			// Java.
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			} finally {
+				// The local references were needed only for the constructor call. Without these
+				// deletions, also when the Java constructor throws, they would stay in the JNI
+				// local reference table until control returns to Java.
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
