@@ -10,7 +10,7 @@ namespace EletricFormulas
 	// One topic's screen: two typed values, a Calculate button and the result of the topic's formula.
 	public class Layout1 : Fragment
 	{
-		static readonly (int layout, int a, int b, string name, string unit, Func<double, double, double> formula)[] topics =
+		static readonly (int layout, int firstInputId, int secondInputId, string name, string unit, Func<double, double, double> formula)[] topics =
 		{
 			(Resource.Layout.Consumo, Resource.Id.txtPotencia, Resource.Id.txtHoras, "Consumo", "kWh", (p, t) => p * t / 1000),
 			(Resource.Layout.Corrente, Resource.Id.txtTensao, Resource.Id.txtResistencia, "Corrente", "A", (v, r) => v / r),
@@ -33,7 +33,7 @@ namespace EletricFormulas
 			view.FindViewById<Button>(Resource.Id.btnCalcular).Click += delegate
 			{
 				double a, b;
-				double r = Read(view, topic.a, out a) && Read(view, topic.b, out b) ? topic.formula(a, b) : double.NaN;
+				double r = Read(view, topic.firstInputId, out a) && Read(view, topic.secondInputId, out b) ? topic.formula(a, b) : double.NaN;
 				resultado.Text = double.IsNaN(r) || double.IsInfinity(r)
 					? "Preencha os campos com números válidos."
 					: topic.name + ": " + r.ToString("0.###", CultureInfo.InvariantCulture) + " " + topic.unit;

@@ -71,8 +71,7 @@ namespace EletricFormulas
 
         private void ListItemClicked(int position)
         {
-            Fragment fragment = null;
-            fragment = new Layout1(position);
+            Fragment fragment = new Layout1(position);
 
             FragmentTransaction ft = this.FragmentManager.BeginTransaction();
 
