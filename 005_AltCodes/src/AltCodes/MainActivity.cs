@@ -40,9 +40,9 @@ namespace AltCodes
 			this.ActionBar.SetDisplayShowTitleEnabled(true);
 
 			// AdMob
-			AdView adView_ = FindViewById<AdView>(Resource.Id.adView);
-			AdRequest adRequest_ = new AdRequest.Builder().Build();
-			adView_.LoadAd(adRequest_);
+			AdView adView = FindViewById<AdView>(Resource.Id.adView);
+			AdRequest adRequest = new AdRequest.Builder().Build();
+			adView.LoadAd(adRequest);
 
 			// Runs once at startup so an image appears before any click; the handlers call it
 			// again after each step.

@@ -43,15 +43,15 @@ namespace WifiInformation
 			// A missing active network, a disconnected one and one that is not wireless all show
 			// the same message.
 			if (cm.ActiveNetworkInfo != null) {
-				NetworkInfo mWifi = cm.ActiveNetworkInfo;
-				if (mWifi.IsConnected && mWifi.Type == ConnectivityType.Wifi) {
+				NetworkInfo activeNetwork = cm.ActiveNetworkInfo;
+				if (activeNetwork.IsConnected && activeNetwork.Type == ConnectivityType.Wifi) {
 					WifiManager wm = (WifiManager)GetSystemService (WifiService);
-					String ssId = wm.ConnectionInfo.BSSID;
+					String bssid = wm.ConnectionInfo.BSSID;
 					int frequency = wm.ConnectionInfo.Frequency;
 					// The system reports the network name wrapped in double quotes; they become
 					// spaces here and the Trim below removes them, so an inner quote turns into a
 					// space.
-					String s = wm.ConnectionInfo.SSID.Replace ('"', ' ');
+					String ssid = wm.ConnectionInfo.SSID.Replace ('"', ' ');
 					int linkSpeed = wm.ConnectionInfo.LinkSpeed;
 					String macAddress = wm.ConnectionInfo.MacAddress;
 					int rssi = wm.ConnectionInfo.Rssi;
@@ -64,8 +64,8 @@ namespace WifiInformation
 					String netmask = Formatter.FormatIpAddress (wm.DhcpInfo.Netmask);
 					String address = Formatter.FormatIpAddress (wm.DhcpInfo.ServerAddress);
 					String ip = Formatter.FormatIpAddress (wm.DhcpInfo.IpAddress);
-					text.Text = "Wifi Info\n\nSSID: " + s.Trim () + "\nIP: " + ip + "\nLinkSpeed: " + linkSpeed + 
-						"Mbps\nFrequency: " + frequency + "MHz\nBSSID: " + ssId + "\nMAC: " + macAddress +
+					text.Text = "Wifi Info\n\nSSID: " + ssid.Trim () + "\nIP: " + ip + "\nLinkSpeed: " + linkSpeed + 
+						"Mbps\nFrequency: " + frequency + "MHz\nBSSID: " + bssid + "\nMAC: " + macAddress +
 						"\nRssi: " + rssi + "\nNetwork Id: " + networkId + "\n\nDHCP Info:\n\nDNS1: " + dns1 +
 						"\nDNS2: " + dns2 + "\nGateway: " + gateway + "\nNetmask: " + netmask +
 					    "\nServerAddress: " + address;
