@@ -37,7 +37,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Data
 
         public override View GetView(int position, View convertView, ViewGroup parent)
         {            
-            var keyword = (context as SelectBrandsActivity).brandsFiltered[position];
+            var brand = (context as SelectBrandsActivity).brandsFiltered[position];
             var vi = ((Activity)context).LayoutInflater;
             // Recycled rows are reused, but the holder is rebuilt on every call.
             var v = convertView ?? vi.Inflate(layoutResId, parent, false);
@@ -46,22 +46,22 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Data
             holder.Image = v.FindViewById<ImageView>(Resource.Id.imgView_item);
             holder.Checkbox = v.FindViewById<CheckBox>(Resource.Id.cbFavourite);
             // BrandId is kept in the Tag and read back when the box is toggled.
-            holder.Checkbox.Tag = keyword.BrandId;
+            holder.Checkbox.Tag = brand.BrandId;
 
             // The handler is off while Checked is set, so the initial state is not reported, and
             // a recycled row keeps a single handler.
-            var isChecked = (context as SelectBrandsActivity).selectedBrands.Contains<int>(keyword.BrandId);
+            var isChecked = (context as SelectBrandsActivity).selectedBrands.Contains<int>(brand.BrandId);
             holder.Checkbox.CheckedChange -= Checkbox_CheckedChange;
             holder.Checkbox.Checked = isChecked;
 
             holder.Checkbox.CheckedChange += Checkbox_CheckedChange;
 
-            holder.Textview.Text = keyword.Name;
+            holder.Textview.Text = brand.Name;
 
             // Without a logo URL, the default logo is picked by the VMS-only setting.
-            if (!string.IsNullOrWhiteSpace(keyword.LogoUrl))
+            if (!string.IsNullOrWhiteSpace(brand.LogoUrl))
             {
-                holder.Image.SetUrlDrawable(keyword.LogoUrl);
+                holder.Image.SetUrlDrawable(brand.LogoUrl);
             }
             else
             {
@@ -82,7 +82,6 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Data
         {
             // here is your item object
             var cb = sender as CheckBox;
-            var id = (int)cb.Tag;
 
             if (BrandItemClicked != null)
             {
