@@ -284,12 +284,12 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
 
         private void GetPaymentDetail(bool isCreditCard, ref PaymentInformation payment)
         {
-            string cardType = string.Empty;
+            string paymentText = string.Empty;
             if (isCreditCard)
-                cardType = "Visa *" + txtCreditCardNumber.Text.Substring(txtCreditCardNumber.Text.Length - 4);
+                paymentText = "Visa *" + txtCreditCardNumber.Text.Substring(txtCreditCardNumber.Text.Length - 4);
             else
-                cardType = "Checking *" + txtAccountNumber.Text.Substring(txtAccountNumber.Text.Length - 4);
-            payment.Text = cardType;
+                paymentText = "Checking *" + txtAccountNumber.Text.Substring(txtAccountNumber.Text.Length - 4);
+            payment.Text = paymentText;
             payment.PaymentType = paymentTypes[spnPaymentType.SelectedItemPosition];
             payment.City = txtCity.Text;
             payment.State = states[spnState.SelectedItemPosition];

@@ -27,9 +27,9 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
             SetContentView(Resource.Layout.SelectAmenities);
 
 
-            var s = MerchantsData.Adapter.GetAllServices();
+            var allServices = MerchantsData.Adapter.GetAllServices();
             services.Add(new TextValueItem { Text = "All", Value = "All" });
-            foreach (var item in s)
+            foreach (var item in allServices)
             {
                 services.Add(new TextValueItem { Text = item.Description, Value = item.ServiceKey });
             }
@@ -49,8 +49,8 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
             var amenities = SettingsManager.GetServices(this);
             for (int i = 0; i < services.Count; i++)
             {
-                var valu = services[i].Value;
-                if (!amenities.Any() || amenities.Contains("All") || amenities.Contains(valu))
+                var serviceKey = services[i].Value;
+                if (!amenities.Any() || amenities.Contains("All") || amenities.Contains(serviceKey))
                 {
                     lvAmenities.SetItemChecked(i, true);
                 }

@@ -31,21 +31,22 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
             wvTripPlanner.Settings.JavaScriptEnabled = true;
             wvTripPlanner.Settings.DomStorageEnabled = true;
 
-            var URL = 0;
-            // An Environment string not listed here leaves URL at 0, and GetString(0) would fail.
+            var tripPlannerUrlId = 0;
+            // An Environment string not listed here leaves tripPlannerUrlId at 0, and GetString(0)
+            // would fail.
             switch (Resources.GetString(Resource.String.Environment))
             {
                 case "dev":
-                    URL = Resource.String.TripPlannerURLDev;
+                    tripPlannerUrlId = Resource.String.TripPlannerURLDev;
                     break;
                 case "qa":
-                    URL = Resource.String.TripPlannerURLQa;
+                    tripPlannerUrlId = Resource.String.TripPlannerURLQa;
                     break;
                 case "uat":
-                    URL = Resource.String.TripPlannerURLUat;
+                    tripPlannerUrlId = Resource.String.TripPlannerURLUat;
                     break;
                 case "prod":
-                    URL = Resource.String.TripPlannerURLProd;
+                    tripPlannerUrlId = Resource.String.TripPlannerURLProd;
                     break;
             }
 
@@ -53,15 +54,15 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
             // ShouldOverrideUrlLoading are loaded without the header.
             if (SettingsManager.GetAuthToken(this) != null)
             {
-                var value = "Bearer " + SettingsManager.GetAuthToken(this).AccessToken;
+                var authorizationHeader = "Bearer " + SettingsManager.GetAuthToken(this).AccessToken;
 
                 Dictionary<string, string> headers = new Dictionary<string, string>();
-                headers.Add("Authorization", value);
-                wvTripPlanner.LoadUrl(Resources.GetString(URL), headers);
+                headers.Add("Authorization", authorizationHeader);
+                wvTripPlanner.LoadUrl(Resources.GetString(tripPlannerUrlId), headers);
             }
             else
             {
-                wvTripPlanner.LoadUrl(Resources.GetString(URL));
+                wvTripPlanner.LoadUrl(Resources.GetString(tripPlannerUrlId));
             }
 
             wvTripPlanner.SetWebViewClient(new MyWebViewClient(this.progressBar));

@@ -273,7 +273,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.CustomActions
                             if (dismiss && mDownPosition != ListView.InvalidPosition)
                             {
                                 // dismiss
-                                dView = mDownView;
+                                dismissedView = mDownView;
                                 this.downPosition = mDownPosition;
                                 // Counts running slide-out animations. Because this object is the
                                 // animation's listener, OnAnimationEnd runs when the slide
@@ -442,15 +442,15 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.CustomActions
             }
             return false;
         }
-        View dView;
-        ViewGroup.LayoutParams lp;
+        View dismissedView;
+        ViewGroup.LayoutParams dismissedViewLayoutParams;
         int originalHeight;
         public override void OnAnimationEnd(Animator animation)
         {
             llActions.Visibility = ViewStates.Invisible;
-            // When pd is false, the row slides back to its resting place after the slide-out
-            // instead of staying gone.
-            if (!pd)
+            // When dismissPending is false, the row slides back to its resting place after the
+            // slide-out instead of staying gone.
+            if (!dismissPending)
             {
                 currentViewDown.Animate().TranslationX(0).Alpha(1).SetDuration(mAnimationTime).SetListener(null);
             }
@@ -492,10 +492,10 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.CustomActions
                     mPendingDismisses.Clear();
                 }
             }
-            // pd applies to one animation end only.
-            pd = false;
+            // dismissPending applies to one animation end only.
+            dismissPending = false;
 		}
-        bool pd = false;
+        bool dismissPending = false;
 
         /// <summary>
         /// Records the dismissed view's layout and height, which OnAnimationUpdate and the restore
@@ -503,9 +503,9 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.CustomActions
         /// </summary>
         void performDismiss()
         {
-            pd = true;
-            lp = dView.LayoutParameters;
-            originalHeight = dView.Height;
+            dismissPending = true;
+            dismissedViewLayoutParams = dismissedView.LayoutParameters;
+            originalHeight = dismissedView.Height;
         }
 
         /// <summary>
@@ -514,8 +514,8 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.CustomActions
         /// </summary>
         public void OnAnimationUpdate(ValueAnimator animation)
         {
-            lp.Height = (int)animation.AnimatedValue;
-            dView.LayoutParameters = lp;
+            dismissedViewLayoutParams.Height = (int)animation.AnimatedValue;
+            dismissedView.LayoutParameters = dismissedViewLayoutParams;
         }
 
         /// <summary>

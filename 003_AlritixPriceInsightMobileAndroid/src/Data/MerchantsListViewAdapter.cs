@@ -82,11 +82,11 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Data
             }
 		    imgMerchantComments.Visibility = merchant.HasComments ? ViewStates.Visible : ViewStates.Gone;
 
-            var singlePrice = string.Empty;
-            // singlePrice is an out value for the price type label; "--" marks a missing price.
-            var price = Utils.GetPrice(merchant.UnitPrice, out singlePrice, string.Empty);
+            var priceDecimal = string.Empty;
+            // priceDecimal is an out value for the price type label; "--" marks a missing price.
+            var price = Utils.GetPrice(merchant.UnitPrice, out priceDecimal, string.Empty);
 			view.FindViewById<TextView>(Resource.Id.twMerchantPrice).Text = price;
-			view.FindViewById<TextView>(Resource.Id.twPriceType).Text = singlePrice;
+			view.FindViewById<TextView>(Resource.Id.twPriceType).Text = priceDecimal;
 
 		    var twUpdateTime = view.FindViewById<TextView>(Resource.Id.twLastReport);
 		    // With no price or no transaction date the last-report text is cleared.
