@@ -5,9 +5,6 @@ namespace Alritix.PriceInsight.Mobile.Android.Code
         public const string MerchantId = "MerchantId";
         public const string Merchant = "Merchant";
         public const string CommentId = "CommentId";
-        /// <summary>
-        /// Must match the extra key that TripPlannerIntroActivity writes as a literal.
-        /// </summary>
         public const string RedirectedFromTripPlanner = "RedirectedFromTripPlanner";
 
         // The amount for which the Merchants List will refresh if the user moves that far

@@ -40,9 +40,9 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
             this.SetContentView(Resource.Layout.CommentDetailScreen);
 
 			// Without the extra, merchantId stays 0.
-			if (this.Intent.HasExtra("MerchantId"))
+			if (this.Intent.HasExtra(Constants.MerchantId))
 			{				
-				this.merchantId = this.Intent.GetIntExtra("MerchantId", 0);
+				this.merchantId = this.Intent.GetIntExtra(Constants.MerchantId, 0);
 			}
 
 			this.txtDescription = this.FindViewById<EditText>(Resource.Id.txt_comment);
@@ -50,9 +50,9 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
             this.twDateCreated = this.FindViewById<TextView>(Resource.Id.tw_date_created);
             this.twDescription = this.FindViewById<TextView>(Resource.Id.tw_comment);
 
-			if (this.Intent.HasExtra("CommentId"))
+			if (this.Intent.HasExtra(Constants.CommentId))
 			{
-				this.commentId = this.Intent.GetIntExtra("CommentId", 0);
+				this.commentId = this.Intent.GetIntExtra(Constants.CommentId, 0);
 				// SingleOrDefault throws when two comments share the id. When none matches, all
 				// fields stay blank and originalText stays null.
 				var comment = Data.MerchantsData.MerchantComments.SingleOrDefault(x => x.CommentId == this.commentId);
@@ -126,7 +126,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
 			}
 			// The caller receives the comment id and the current text.
 			var intent = new Intent();
-			intent.PutExtra("CommentId", this.commentId);
+			intent.PutExtra(Constants.CommentId, this.commentId);
 			intent.PutExtra("CommentText", this.txtDescription.Text);
 			SetResult(Result.Ok, intent);
 			FinishActivity(1);

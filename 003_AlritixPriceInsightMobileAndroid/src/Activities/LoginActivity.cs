@@ -42,9 +42,9 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
 
 			// The extra is optional; when absent the flag stays false and navigation goes to the
 			// main list.
-			if (Intent.HasExtra("RedirectedFromTripPlanner"))
+			if (Intent.HasExtra(Constants.RedirectedFromTripPlanner))
 			{
-				isRedirectFromTripPlanner = Intent.GetBooleanExtra("RedirectedFromTripPlanner", false);
+				isRedirectFromTripPlanner = Intent.GetBooleanExtra(Constants.RedirectedFromTripPlanner, false);
 			}
 
 			((TextView)FindViewById(Resource.Id.lblCancel)).Click += (sender, e) =>

@@ -53,7 +53,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
                         // A "--" label is shifted left by 5% of the pin height instead of 15%,
                         // since it is narrower than a normal label. Example: for a 100 px pin, x =
                         // 50 gives posX 45 for "--" and 35 otherwise.
-                        var posX = text == "--" ? x - Convert.ToInt32(placemarkHeight * 0.05) : x - Convert.ToInt32(placemarkHeight * 0.15);
+                        var posX = text == Core.Utils.NoPriceSymbol ? x - Convert.ToInt32(placemarkHeight * 0.05) : x - Convert.ToInt32(placemarkHeight * 0.15);
                         var posY = y + Convert.ToInt32(placemarkHeight * 0.15);
 
                         canvas.DrawText(text, posX, posY, paint);
@@ -119,7 +119,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
 
                         paint.TextSize = size;
 
-                        var posX = text == "--" ? x - Convert.ToInt32(placemarkHeight * 0.05) : x - Convert.ToInt32(placemarkHeight * 0.15);
+                        var posX = text == Core.Utils.NoPriceSymbol ? x - Convert.ToInt32(placemarkHeight * 0.05) : x - Convert.ToInt32(placemarkHeight * 0.15);
                         var posY = y + Convert.ToInt32(placemarkHeight * 0.15);
 
                         canvas.DrawText(text, posX, posY, paint);

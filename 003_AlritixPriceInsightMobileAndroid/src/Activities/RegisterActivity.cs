@@ -46,9 +46,9 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
 
 			SetContentView(Resource.Layout.Login_Register);
 
-			if (Intent.HasExtra("RedirectedFromTripPlanner"))
+			if (Intent.HasExtra(Constants.RedirectedFromTripPlanner))
 			{
-				isRedirectFromTripPlanner = Intent.GetBooleanExtra("RedirectedFromTripPlanner", false);
+				isRedirectFromTripPlanner = Intent.GetBooleanExtra(Constants.RedirectedFromTripPlanner, false);
 			}
 
 			((TextView)FindViewById(Resource.Id.lblCancel)).Click += (sender, e) =>

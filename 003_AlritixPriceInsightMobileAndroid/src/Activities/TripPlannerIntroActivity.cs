@@ -42,9 +42,8 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
             btnLogin.Click += delegate
             {
                 Intent loginActivity = new Intent(this, typeof(LoginActivity));
-                // The login screen reads this flag, the same key as
-                // Constants.RedirectedFromTripPlanner, so both spellings must stay equal.
-                loginActivity.PutExtra("RedirectedFromTripPlanner", true);
+                // The login screen reads this flag.
+                loginActivity.PutExtra(Constants.RedirectedFromTripPlanner, true);
                 StartActivity(loginActivity);
                 return;
             };
@@ -54,7 +53,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
                 Intent registerActivity = new Intent(this, typeof(RegisterActivity));
                 // Same flag as for login, so registration knows it was opened from the trip
                 // planner.
-                registerActivity.PutExtra("RedirectedFromTripPlanner", true);
+                registerActivity.PutExtra(Constants.RedirectedFromTripPlanner, true);
                 StartActivity(registerActivity);
                 return;
             };

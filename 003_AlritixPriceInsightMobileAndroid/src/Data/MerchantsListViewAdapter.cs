@@ -90,7 +90,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Data
 
 		    var twUpdateTime = view.FindViewById<TextView>(Resource.Id.twLastReport);
 		    // With no price or no transaction date the last-report text is cleared.
-		    if (price.Equals("--") || !merchant.TransactionDate.HasValue)
+		    if (price == Utils.NoPriceSymbol || !merchant.TransactionDate.HasValue)
 		    {
                 view.FindViewById<TextView>(Resource.Id.twLastReport).Text = string.Empty;
             }
@@ -99,7 +99,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Data
                 view.FindViewById<TextView>(Resource.Id.twLastReport).Text = Utils.GetLastUpdateTime(merchant);
             }
 		    // Invisible rather than Gone, so the row keeps its layout when no price is shown.
-		    twUpdateTime.Visibility = price.Equals("--") ? ViewStates.Invisible : ViewStates.Visible;
+		    twUpdateTime.Visibility = price == Utils.NoPriceSymbol ? ViewStates.Invisible : ViewStates.Visible;
 
             //show Logo of merchant brand
             var imgLogo = view.FindViewById<ImageView>(Resource.Id.imgLogo);
