@@ -47,7 +47,6 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
             btnSaveMembership = base.FindViewById<Button>(Resource.Id.btnSaveMembership);
             btnSaveMembership.Click += btnSaveMembership_Click;
 
-            MembershipInformation membershipInformation = null;
             var membershipList = SettingsManager.GetMembershipInformation(this);
             if (membershipId > 0)
             {
@@ -56,8 +55,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
                 var membership = membershipList.SingleOrDefault<MembershipInformation>(x => x.Id == membershipId);
                 if (membership != null)
                 {
-                    membershipInformation = membership;
-                    FillDetail(membershipInformation);
+                    FillDetail(membership);
                 }
             }
         }

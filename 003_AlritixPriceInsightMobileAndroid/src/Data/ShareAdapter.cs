@@ -24,8 +24,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Data
 			this.context = context;
 			// The application context supplies the inflater, so rows do not take the activity
 			// theme.
-			LayoutInflater layoutInflater = global::Android.App.Application.Context.GetSystemService("layout_inflater") as LayoutInflater;
-			mInflater = layoutInflater;
+			mInflater = global::Android.App.Application.Context.GetSystemService("layout_inflater") as LayoutInflater;
 		}
 
 		public override int Count

@@ -171,7 +171,7 @@ namespace Alritix.PriceInsight.Mobile.Core.Service
 			if (string.IsNullOrWhiteSpace (response.Content))
 				return new AuthToken{ Error = "Request not successfull", ErrorDescription = "Please try again later."};
 
-			return (AuthToken)JsonConvert.DeserializeObject(response.Content, typeof(AuthToken));
+			return JsonConvert.DeserializeObject<AuthToken>(response.Content);
 		}
 
 		public AuthToken ReLogin(string refreshToken, Guid clientId, Guid clientSecret)
@@ -193,7 +193,7 @@ namespace Alritix.PriceInsight.Mobile.Core.Service
 			if (string.IsNullOrWhiteSpace (response.Content))
 				return new AuthToken{ Error = "Request not successfull", ErrorDescription = "Please try again later."};
 
-			return (AuthToken)JsonConvert.DeserializeObject(response.Content, typeof(AuthToken));		
+			return JsonConvert.DeserializeObject<AuthToken>(response.Content);		
 		}
 
 		public RegisterUserResponse Register(string firstName, string lastName, string email, string password, 
@@ -259,7 +259,7 @@ namespace Alritix.PriceInsight.Mobile.Core.Service
             if (string.IsNullOrWhiteSpace(response.Content))
                 return new UserInfo();
 
-            return (UserInfo)JsonConvert.DeserializeObject(response.Content, typeof(UserInfo));
+            return JsonConvert.DeserializeObject<UserInfo>(response.Content);
         }
 
         /// <summary>
