@@ -1,7 +1,10 @@
+using Newtonsoft.Json;
+
 namespace Alritix.PriceInsight.Mobile.Core
 {
 	/// <summary>
-	/// A saved payment: a card or a checking account with its billing details.
+	/// A saved payment: a card or a checking account with its billing details. Of a card only the
+	/// last four digits are kept, and its security code is never saved.
 	/// </summary>
 	public class PaymentInformation
 	{
@@ -16,6 +19,7 @@ namespace Alritix.PriceInsight.Mobile.Core
 		public string CardNumber { get; set; }
 		public string Month { get; set; }
 		public string Year { get; set; }
+		[JsonIgnore]
 		public string SecurityCode { get; set; }
 		public string BillingAddress { get; set; }
 		public string FirstName { get; set; }

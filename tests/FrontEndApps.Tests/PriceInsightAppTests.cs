@@ -134,8 +134,11 @@ namespace FrontEndApps.Tests
 			Run ("click positive", "type txtNameOnCard Ann Lee", "type txtCreditCardNumber 4111111111111111", "type txtSecurityCode 123",
 				"type txtBillingAddress 1 Main St", "type txtCity Springfield", "type txtZipCode 62701");
 			Assert.Contains ("[0] Visa *1111", Run ("click btnAddCard"));
-			Run ("item lvPayments 0", "type txtCity Chicago", "click btnAddCard");
-			Assert.Contains ("txtCity (EditText): Chicago", Run ("item lvPayments 0"));
+			Run ("item lvPayments 0", "type txtCity Chicago", "type txtSecurityCode 123", "click btnAddCard");
+			screen = Run ("item lvPayments 0");
+			Assert.Contains ("txtCity (EditText): Chicago", screen);
+			Assert.Contains ("txtCreditCardNumber (EditText): ************1111", screen);
+			Assert.Contains ("txtSecurityCode (EditText)\n", screen);
 		}
 
 		[Fact]

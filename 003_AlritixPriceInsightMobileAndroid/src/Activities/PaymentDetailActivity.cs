@@ -299,7 +299,7 @@ namespace Alritix.PriceInsight.Mobile.Android.Code.Activities
             {
                 payment.NameOnCard = txtNameOnCard.Text;
                 payment.CardType = cardTypes[spnCardType.SelectedItemPosition];
-                payment.CardNumber = txtCreditCardNumber.Text;
+                payment.CardNumber = txtCreditCardNumber.Text.Substring(txtCreditCardNumber.Text.Length - 4).PadLeft(txtCreditCardNumber.Text.Length, '*');
                 payment.Month = months[spnMonth.SelectedItemPosition];
                 payment.Year = years[spnYear.SelectedItemPosition];
                 payment.SecurityCode = txtSecurityCode.Text;
