@@ -134,6 +134,9 @@ namespace FrontEndApps.Tests
 			var again = dsm.Register ("Ann", "Lee", "ann@example.com", "secret1", Client.ToString (), Secret.ToString ());
 			Assert.False (again.Succeeded);
 			Assert.Equal ((int)RegisterErrorCode.UserNameAlreadyExists, again.ErrorCode);
+
+			server.Dispose ();
+			Assert.False (dsm.Register ("Bo", "Li", "bo@example.com", "secret1", Client.ToString (), Secret.ToString ()).Succeeded);
 		}
 
 		[Fact]

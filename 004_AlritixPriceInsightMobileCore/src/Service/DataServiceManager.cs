@@ -216,7 +216,10 @@ namespace Alritix.PriceInsight.Mobile.Core.Service
 			request.AddBody (registerUser);
 			var response = client.Execute(request);
 
-			// There is no check for an empty body here, unlike the other calls.
+			// An empty body, such as after a failed connection, gives a response that did not succeed.
+			if (string.IsNullOrWhiteSpace (response.Content))
+				return new RegisterUserResponse ();
+
 			return JsonConvert.DeserializeObject<RegisterUserResponse>(response.Content);
 		}
 
