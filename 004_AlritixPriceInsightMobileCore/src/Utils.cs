@@ -220,7 +220,7 @@ namespace Alritix.PriceInsight.Mobile.Core
         {
             // Independent stations have no brand of their own, so the station name is shown
             // instead.
-            if (merchant.Brand.ToLower() == "independent")
+            if (merchant.Brand?.ToLower() == "independent")
                 return merchant.Name;
 
             return merchant.Brand;

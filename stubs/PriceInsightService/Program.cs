@@ -164,12 +164,13 @@ namespace PriceInsightService
 				.Select (x => (x.m, x.d, price: x.m.Prices.TryGetValue (q.ProductCategoryTypeKey ?? "", out var p) ? p : (decimal?)null));
 			// Sorts 1 and 4 are by price (stations without a price last), 3 by brand, anything else by distance.
 			found = q.Sort == 1 || q.Sort == 4 ? found.OrderBy (x => x.price ?? decimal.MaxValue).ThenBy (x => x.d)
-				: q.Sort == 3 ? found.OrderBy (x => db.Brands.First (b => b.BrandId == x.m.BrandId).Name).ThenBy (x => x.d) : found.OrderBy (x => x.d);
+				: q.Sort == 3 ? found.OrderBy (x => db.Brands.FirstOrDefault (b => b.BrandId == x.m.BrandId)?.Name).ThenBy (x => x.d) : found.OrderBy (x => x.d);
 			return found.Select (x => {
-				var brand = db.Brands.First (b => b.BrandId == x.m.BrandId);
+				// A merchant whose BrandId names no brand is sent without one.
+				var brand = db.Brands.FirstOrDefault (b => b.BrandId == x.m.BrandId);
 				var discount = user != null ? x.m.Discount : 0;
 				return (object)new {
-					x.m.Id, Source = "stand-in", Brand = brand.Name, BrandLogoUrl = brand.LogoUrl, x.m.Name, x.m.Phone, x.m.Address, x.m.City, x.m.Province,
+					x.m.Id, Source = "stand-in", Brand = brand?.Name, BrandLogoUrl = brand?.LogoUrl, x.m.Name, x.m.Phone, x.m.Address, x.m.City, x.m.Province,
 					x.m.Country, x.m.PostalCode, x.m.Latitude, x.m.Longitude, UnitPrice = x.price, MetersFromLocation = x.d, x.m.MerchantTypeKey,
 					LastUpdated = x.m.TransactionDate ?? DateTime.UtcNow, Services = db.Services.Where (k => x.m.Services.Contains (k.ServiceKey)).ToList (),
 					Symbol = "$", x.m.TransactionDate, Discount = discount,

@@ -68,6 +68,10 @@ namespace FrontEndApps.Tests
 			Assert.Equal ("(555) 123-4567", merchants[0].Phone);
 			Assert.True (merchants[0].HasComments);
 			Assert.Equal (0m, merchants[0].Discount);
+
+			var brandless = Get (null, out _, lat: 40.6936).Single ();
+			Assert.Null (brandless.Brand);
+			Assert.Null (Utils.GetBrandName (brandless));
 		}
 
 		[Fact]

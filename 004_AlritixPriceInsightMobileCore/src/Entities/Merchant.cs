@@ -15,12 +15,12 @@ namespace Alritix.PriceInsight.Mobile.Core.Entities
         private string brand{ get; set; }
 
         /// <summary>
-        /// Stored in upper case. A null value throws, because ToUpper is called on it.
+        /// Stored in upper case; a merchant without a brand keeps null.
         /// </summary>
         public string Brand
         { 
             get { return brand;}
-            set { brand = value.ToUpper ();}
+            set { brand = value?.ToUpper ();}
         }
 
         public string BrandLogoUrl { get; set; }
